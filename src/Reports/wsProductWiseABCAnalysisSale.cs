@@ -1,0 +1,21 @@
+using BL.Reports;
+using System;
+using System.Data;
+
+namespace wsTrekkerWinServices.Reports
+{
+    internal class wsProductWiseABCAnalysisSale : wsReports
+    {
+        private blProductWiseABCAnalysis objblProductWiseABCAnalysis;
+        public wsProductWiseABCAnalysisSale()
+        {
+            objRpt = objblProductWiseABCAnalysis = new blProductWiseABCAnalysis();
+        }
+
+        public DataSet wsViewData(DateTime FromDate, DateTime ToDate, decimal CatAAmt, decimal CatBAmt, decimal CatCAmt, char ValuationRate, bool DeductRet, bool IncludeChallan, bool IncNilTranProd,
+                               DataTable ProductFilter, DataTable LocationFilter)
+        {
+            return objblProductWiseABCAnalysis.blViewData(FromDate, ToDate, CatAAmt, CatBAmt, CatCAmt, ValuationRate, DeductRet, IncludeChallan, IncNilTranProd, ProductFilter, LocationFilter, 'S');
+        }
+    }
+}

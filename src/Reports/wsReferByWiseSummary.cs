@@ -1,0 +1,9 @@
+using BL.Reports;
+
+namespace wsTrekkerWinServices.Reports
+{
+    class wsReferByWiseSummary:wsReports
+    {
+
+    }
+}

@@ -1,0 +1,11 @@
+namespace wsTrekkerWinServices
+{
+    class wsAcReceiptVoucher : wsVouchers
+    {
+        public wsAcReceiptVoucher()
+        {
+            var objWSObject = new BL.Account.blAcReceiptVoucher();
+            wsSetVoucherProperties(objWSObject);
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace wsTrekkerWinServices
+{
+    class wsBranchTransferOut : wsSalesInvoice
+    {
+        public wsBranchTransferOut()
+        {
+            var objSINV = new BL.Sale.blBranchTransferOut();
+            wsSetSalesInvProperties(objSINV);
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace wsTrekkerWinServices
+{
+    class wsBranchTransferReturnIn : wsSalesCreditNote
+    {
+        public wsBranchTransferReturnIn()
+        {
+            var objObject = new BL.Sale.blBranchTransferReturnIn();
+            objblSaleCrNote = objObject;
+            objblBase = objblTran = objblSaleCrNote;
+            wsSetBaseProperties();
+        }
+    }
+
+}

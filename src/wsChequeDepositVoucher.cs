@@ -1,0 +1,12 @@
+namespace wsTrekkerWinServices
+{
+    class wsChequeDepositVoucher : wsVouchers
+    {
+        public wsChequeDepositVoucher()
+        {
+            var objChequeDepositVoucher = new BL.Account.blChequeDepositVoucher();
+            wsSetVoucherProperties(objChequeDepositVoucher);
+        }
+    }
+
+}

@@ -1,0 +1,14 @@
+using BL.Account;
+
+namespace wsTrekkerWinServices
+{
+    class wsPurchaseCrNoteVoucher : wsVouchers
+    {
+        public wsPurchaseCrNoteVoucher()
+            : base()
+        {
+            blPurchaseCrNoteVoucher objPurCrNote = new blPurchaseCrNoteVoucher();
+            wsSetVoucherProperties(objPurCrNote);
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace wsTrekkerWinServices
+{
+    class wsReconcileCurStock : wsShortSurp
+    {
+        public wsReconcileCurStock(char ExtraFlag)
+        {
+            BL.Inventory.blReconcileCurStock objShrtSurp = new BL.Inventory.blReconcileCurStock(ExtraFlag);
+            wsSetShrtSurpProperties(objShrtSurp);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using BL.Sale;
+
+namespace wsTrekkerWinServices
+{
+    internal class wsSampleDistributionOut : wsSalesInvoice
+    {
+        public wsSampleDistributionOut() : base()
+        {
+            blSampleDistributionOut objSO = new blSampleDistributionOut();
+            wsSetSalesInvProperties(objSO);
+        }
+    }
+}
