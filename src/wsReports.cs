@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using BL.Reports;
-using SystemClass.General;
+using static SystemClass.General;
 
 namespace wsTrekkerWinServices
 {
