@@ -23,7 +23,7 @@ namespace wsTrekkerWinServices
         {
             dsPendingBillsList = objPendingBill.dsPendingBillsList;
             dsPendingBills = objPendingBill.dsPendingBills;
-            objblMaster = objblBase = objPendingBill;
+            objblBase = objblMaster = objPendingBill;
             base.UniqueColumn = objPendingBill.UniqueColumn;
             base.dsMain = objPendingBill.dsPendingBills;
 

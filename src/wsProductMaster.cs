@@ -17,7 +17,7 @@ namespace wsTrekkerWinServices
         {
             dsProductList = objProductMas.dsProductList;
             dsProduct = objProductMas.dsProduct;
-            objblMaster = objblBase = objProductMas;
+            objblBase = objblMaster = objProductMas;
             base.UniqueColumn = objProductMas.UniqueColumn;
             base.dsMain = objProductMas.dsProduct;
         }

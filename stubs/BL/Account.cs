@@ -9,4 +9,104 @@ namespace BL.Account
     public class blVouchers : BL.blTran
     {
     }
+
+    public class blAccGroup : BL.Main.blMaster
+    {
+        public BrironexDataControls.DataSets.dsAccountGrp dsAccountGrpList = new BrironexDataControls.DataSets.dsAccountGrp();
+
+        public BrironexDataControls.DataSets.dsAccountGrp dsAccountGrp = new BrironexDataControls.DataSets.dsAccountGrp();
+
+        public DataSet blAccGrpByGrpName(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blAccGrpByGrpID(params object[] Args) => Answer<DataSet>(Args);
+
+        public bool blAccGrpImportRowNew(params object[] Args) => Answer<bool>(Args);
+    }
+
+    public class blCostCenterMaster : BL.Main.blMaster
+    {
+        public SwilDataControls.DataSets.dsCostCenter dsCostCenterList = new SwilDataControls.DataSets.dsCostCenter();
+
+        public SwilDataControls.DataSets.dsCostCenter dsCostCenter = new SwilDataControls.DataSets.dsCostCenter();
+
+        public DataSet blGetCostCenterLoc(params object[] Args) => Answer<DataSet>(Args);
+    }
+
+    public class blDayBookMaster : BL.Main.blMaster
+    {
+        public SwilDataControls.DataSets.dsDayBookMas dsDayBookMasList = new SwilDataControls.DataSets.dsDayBookMas();
+
+        public SwilDataControls.DataSets.dsDayBookMas dsDayBookMas = new SwilDataControls.DataSets.dsDayBookMas();
+
+        public void blGetDayBookList(params object[] Args) => Answer(Args);
+    }
+
+    public class blLedgerAccount : BL.Main.blMaster
+    {
+        public SwilDataControls.DataSets.dsLedgerAccount dsLedgerAccountList = new SwilDataControls.DataSets.dsLedgerAccount();
+
+        public SwilDataControls.DataSets.dsLedgerAccount dsLedgerAccount = new SwilDataControls.DataSets.dsLedgerAccount();
+
+        public DataSet blGetAllLedger(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetSingleLedger(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetLicDetail(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetPendingBillsForExp(params object[] Args) => Answer<DataSet>(Args);
+
+        public void blGetAccDetailSingle(params object[] Args) => Answer(Args);
+
+        public DataSet blGetAccDetailSingleReturn(params object[] Args) => Answer<DataSet>(Args);
+
+        public long blSetLedgerAcc(params object[] Args) => Answer<long>(Args);
+
+        public bool blRecCountInVoucherDtl(params object[] Args) => Answer<bool>(Args);
+
+        public bool blSetAccStockDtl(params object[] Args) => Answer<bool>(Args);
+
+        public DataSet blGetAllLedgerExl(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetAllLedgerExlID(params object[] Args) => Answer<DataSet>(Args);
+
+        public bool blLedgerAdUpExl(params object[] Args) => Answer<bool>(Args);
+
+        public long blAccountExist(params object[] Args) => Answer<long>(Args);
+
+        public DataSet blCustomerAccountGetAll(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blVendorAccountGetAll(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blCrCardTypeAccountGetAll(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blCustCrCardAccountGetAll(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetExcelLedger(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blIsAccCustVend(params object[] Args) => Answer<DataSet>(Args);
+
+        public bool blIsAccCustVend(long AccID) => Answer<bool>(new object[] { AccID });
+
+        public bool blIsAccCustVend(long AccID, ref char AccType, ref long PartyID) => Answer<bool>(new object[] { AccID, AccType, PartyID });
+
+        public bool blIsAccCustVend(long AccID, ref char AccType) => Answer<bool>(new object[] { AccID, AccType });
+
+        public DataSet blGetFilterAccGrpByTran(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetFilterAccByTran(params object[] Args) => Answer<DataSet>(Args);
+
+        public bool blAccImportRowNew(params object[] Args) => Answer<bool>(Args);
+
+        public void blGetBankAccount(params object[] Args) => Answer(Args);
+
+        public void blGetAccounList(params object[] Args) => Answer(Args);
+
+        public decimal blGetAccountCurrBal(params object[] Args) => Answer<decimal>(Args);
+
+        public void blUpdateApplyTCS(params object[] Args) => Answer(Args);
+
+        public DataSet blGetApplyTCS(params object[] Args) => Answer<DataSet>(Args);
+
+        public bool blCheckAcGroup(params object[] Args) => Answer<bool>(Args);
+    }
 }

@@ -13,4 +13,47 @@ namespace BL.Receivable
     public class blReceiptEntry : BL.Main.blTran
     {
     }
+
+    public class blPendingBill : BL.Main.blMaster
+    {
+        public SwilDataControls.DataSets.dsPendingBills dsPendingBillsList = new SwilDataControls.DataSets.dsPendingBills();
+
+        public SwilDataControls.DataSets.dsPendingBills dsPendingBills = new SwilDataControls.DataSets.dsPendingBills();
+
+        public void blGetAccountData(params object[] Args) => Answer(Args);
+
+        public string blCheckDtlReferences(params object[] Args) => Answer<string>(Args);
+    }
+
+    public class blPendingPurBill : BL.Main.blMaster
+    {
+        public SwilDataControls.DataSets.dsPendingBills dsPendingBillsList = new SwilDataControls.DataSets.dsPendingBills();
+
+        public SwilDataControls.DataSets.dsPendingBills dsPendingBills = new SwilDataControls.DataSets.dsPendingBills();
+
+        public void blGetAccountData(params object[] Args) => Answer(Args);
+
+        public string blCheckDtlReferences(params object[] Args) => Answer<string>(Args);
+    }
+
+    public class blChequeBook : BL.Main.blMaster
+    {
+        public SwilDataControls.DataSets.dsChequeBook dsChequeBook = new SwilDataControls.DataSets.dsChequeBook();
+
+        public SwilDataControls.DataSets.dsChequeBook dsChequeList = new SwilDataControls.DataSets.dsChequeBook();
+
+        public long blSaveData(ref string ErrorMessage) => Answer<long>(new object[] { ErrorMessage });
+
+        public bool IsIssueMulti;
+
+        public SwilDataControls.DataSets.dsMessage blValidData(params object[] Args) => Answer<SwilDataControls.DataSets.dsMessage>(Args);
+
+        public void blGetData(params object[] Args) => Answer(Args);
+
+        public void blGetChequeNoList(params object[] Args) => Answer(Args);
+
+        public bool blDeleteData(params object[] Args) => Answer<bool>(Args);
+
+        public string blCheckReferences(params object[] Args) => Answer<string>(Args);
+    }
 }

@@ -63,4 +63,5 @@ namespace BL.Reports
         public DataSet blDetailSearch(params object[] Args) => Answer<DataSet>(Args);
 
         public void SetBHCRAttrColumn(params object[] Args) => Answer(Args);
-    }}
+    }
+}

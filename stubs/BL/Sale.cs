@@ -41,4 +41,34 @@ namespace BL.Sale
     public class blChequeReturn : BL.Main.blTran
     {
     }
+
+    public class blCustAttribute : BL.Main.blMaster
+    {
+        public SwilDataControls.DataSets.dsCustAttribute dsCustAttributeList = new SwilDataControls.DataSets.dsCustAttribute();
+
+        public SwilDataControls.DataSets.dsCustAttribute dsCustAttribute = new SwilDataControls.DataSets.dsCustAttribute();
+
+        public bool blCustAttrImportRowNew(params object[] Args) => Answer<bool>(Args);
+
+        public DataSet blAttrCategoryGetAll(params object[] Args) => Answer<DataSet>(Args);
+
+        public void blCustAttrDtlGetAll(params object[] Args) => Answer(Args);
+
+        public void blCustAttrGetAll(params object[] Args) => Answer(Args);
+
+        public DataSet blGetCatgWiseAttr(params object[] Args) => Answer<DataSet>(Args);
+    }
+
+    public class blSalesPromotion : BL.Main.blMaster
+    {
+        public blSalesPromotion(params object[] Args)
+        {
+        }
+
+        public SwilDataControls.DataSets.dsPromotions dsPromotionList = new SwilDataControls.DataSets.dsPromotions();
+
+        public SwilDataControls.DataSets.dsPromotions dsPromotion = new SwilDataControls.DataSets.dsPromotions();
+
+        public DataSet blGetAllDetail(params object[] Args) => Answer<DataSet>(Args);
+    }
 }

@@ -28,4 +28,76 @@ namespace BrironexDataControls.DataSets
     public class dsBank : SwilDataSet
     {
     }
+
+    public class dsAccountGrp : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsLockDtl : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsPacking : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsBranch : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsCarrier : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsColor : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsCoupon : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsCurrency : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsQueryStepMas : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsQueryMas : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsDept : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsMessage : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsDiscountMas : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsEmployeeMas : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsFeedback : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsGeneric : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsGenericSchedule : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsInvProdAttribute : SwilDataControls.SwilDataSet
+    {
+    }
 }

@@ -238,4 +238,250 @@ namespace SwilDataControls.DataSets
         {
         }
     }
+
+    public class dsAccommodation : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsAccomType : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsAddressBook : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsAdvBooking : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsAdvEntry : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsArea : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsAreaAllocation : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsMac : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsMktCompany : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsMkgMktMaster : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsNarration : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsCustVend : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class drPriceList : DataRow
+    {
+        public drPriceList(DataRowBuilder Builder) : base(Builder)
+        {
+        }
+    }
+
+    public class drProduct : DataRow
+    {
+        public drProduct(DataRowBuilder Builder) : base(Builder)
+        {
+        }
+    }
+
+    public class dtPriceList : DataTable
+    {
+    }
+
+    public class dsPendingBills : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsProdAttribute : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsProdCategory : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsProdLocStock : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsListProduct : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsProductMaster : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsCaptionMaster : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsCategoryGroupLevel : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsChequeBook : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsCostCenter : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsQualification : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsCountry : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsCustAttribute : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsDayBookMas : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsQueryMas : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsDeclare : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsRecipe : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsReferBy : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsDesignation : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsDiscountMas : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsDistrict : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsRegion : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsGST : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsGuestUser : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsHSN : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsInputVAT : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsLedgerAccount : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsLocality : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsStockLocation : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsTaxMaster : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsRole : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsSalaryHead : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsSalStructure : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsMailSMSSchedule : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsContact : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsState : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsStation : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsStatus : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsTransactionSeries : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsTray : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsUnitDef : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsEmployeeUserMas : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsVatPayment : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsVirtualItem : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsZone : SwilDataControls.SwilDataSet
+    {
+    }
 }
