@@ -22,9 +22,14 @@ namespace wsTrekkerWinServices.Tests
         /// <summary>Calls Method (the overload with Arity parameters) and returns the logged call it must make.</summary>
         public static string Call(object Ws, string Method, int Arity, string Member)
         {
+            return Call(Ws, Method, Arity, Member, out object Result);
+        }
+
+        public static string Call(object Ws, string Method, int Arity, string Member, out object Result)
+        {
             MethodInfo Info = Ws.GetType().GetMethods().First(m => m.Name == Method && m.GetParameters().Length == Arity);
             object[] Values = Info.GetParameters().Select((p, i) => Value(p.ParameterType, i + 1)).ToArray();
-            Info.Invoke(Ws, Values);
+            Result = Info.Invoke(Ws, Values);
             return Member + "(" + string.Join(", ", Values.Select(Format)) + ")";
         }
 

@@ -3,6 +3,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Runtime.CompilerServices;
+using Paytm;
 
 namespace BL.Account
 {
@@ -108,5 +110,47 @@ namespace BL.Account
         public DataSet blGetApplyTCS(params object[] Args) => Answer<DataSet>(Args);
 
         public bool blCheckAcGroup(params object[] Args) => Answer<bool>(Args);
+    }
+
+    /// <summary>The Paytm gateway never takes a payment here: whatever the database holds, each request
+    /// is logged and answered with a response that is not paid, and the list of responses is empty.</summary>
+    public class blPaytm : BL.Reports.blReports
+    {
+        private T Unpaid<T>(T Response, object[] Args, [CallerMemberName] string Member = "")
+        {
+            Answer(Args, Member);
+            return Response;
+        }
+
+        public QRResponse blGetQR(params object[] Args) => Unpaid(new QRResponse(), Args);
+
+        public StatusResponse blCheckTranStatus(params object[] Args) => Unpaid(new StatusResponse(), Args);
+
+        public SMSResponse blSendSMS(params object[] Args) => Unpaid(new SMSResponse(), Args);
+
+        public SMSResponse blResendSMS(params object[] Args) => Unpaid(new SMSResponse(), Args);
+
+        public RefundResponse blApplyRefund(params object[] Args) => Unpaid(new RefundResponse(), Args);
+
+        public RefundStatusResponse blCheckRefundStatus(params object[] Args) => Unpaid(new RefundStatusResponse(), Args);
+
+        public DataSet blGetAPIResponseList(params object[] Args) => Unpaid(new DataSet(), Args);
+
+        public string blValidData(params object[] Args) => Answer<string>(Args);
+
+        public EDCRes blEDCReq(params object[] Args) => Unpaid(new EDCRes(), Args);
+
+        public EDCStatusRes blEDCReqStatus(params object[] Args) => Unpaid(new EDCStatusRes(), Args);
+
+        public EDCRefundRes blEDCRefund(params object[] Args) => Unpaid(new EDCRefundRes(), Args);
+
+        public EDCRefundStatusRes blEDCRefundStatus(params object[] Args) => Unpaid(new EDCRefundStatusRes(), Args);
+
+        public void blSaveParameter(params object[] Args) => Answer(Args);
+    }
+
+    public class blAccPartyDtl : BL.Reports.blReports
+    {
+        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 }

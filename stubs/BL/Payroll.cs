@@ -50,4 +50,19 @@ namespace BL.Payroll
 
         public void blGetAllSalaryHead(params object[] Args) => Answer(Args);
     }
+
+    public class blAdvanceDtl : BL.Reports.blReports
+    {
+        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
+    }
+
+    public class blPaySlips : BL.Reports.blReports
+    {
+        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
+    }
+
+    public class blSalaryRegEP : BL.Reports.blReports
+    {
+        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
+    }
 }

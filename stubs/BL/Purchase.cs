@@ -41,4 +41,23 @@ namespace BL.Purchase
     public class blPaymentEntry : BL.Main.blTran
     {
     }
+
+    public class blCreateRCMInvoice : BL.Reports.blReports
+    {
+        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
+
+        public void blPostRCMInvoice(params object[] Args) => Answer(Args);
+    }
+
+    public class blCreateBrkExpRtn : BL.Reports.blReports
+    {
+        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
+    }
+
+    public class blCreateTDSDebitNote : BL.Reports.blReports
+    {
+        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
+
+        public string blAddTDSCreditNote(params object[] Args) => Answer<string>(Args);
+    }
 }

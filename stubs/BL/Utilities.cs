@@ -55,4 +55,9 @@ namespace BL.Utilities
 
         public DataSet blGetFormNoList(params object[] Args) => Answer<DataSet>(Args);
     }
+
+    public class blImportTransRpt : BL.Reports.blReports
+    {
+        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
+    }
 }
