@@ -5,7 +5,7 @@ namespace wsTrekkerWinServices
 {
     class wsAdmissionDtl : wsTran
     {
-        readonly BL.HMS.blAdmissionDtl objAdmissionDtl;
+        BL.HMS.blAdmissionDtl objAdmissionDtl;
         public wsAdmissionDtl()
         {
             objAdmissionDtl = new BL.HMS.blAdmissionDtl();

@@ -12,7 +12,7 @@ namespace wsTrekkerWinServices
 
         public wsProductConversion()
         {
-            objblTran = this.objblBase = objProdConv;
+            this.objblBase = objblTran = objProdConv;
             this.wsSetBaseProperties();
         }
 

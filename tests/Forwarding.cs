@@ -1,6 +1,7 @@
 // Runs one method of a ws class with a distinct value for each parameter, and gives the call the
 // business layer must log for it: "Class.Member(values in order)".
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
@@ -15,7 +16,7 @@ namespace wsTrekkerWinServices.Tests
         public static object Create(string WsClass)
         {
             Type Type = typeof(wsBase).Assembly.GetType("wsTrekkerWinServices." + WsClass, true);
-            ConstructorInfo Constructor = Type.GetConstructors().OrderBy(c => c.GetParameters().Length).First();
+            ConstructorInfo Constructor = Type.GetConstructors().OrderByDescending(c => c.GetParameters().Length).First();
             return Constructor.Invoke(Constructor.GetParameters().Select((p, i) => Value(p.ParameterType, i + 1)).ToArray());
         }
 
@@ -33,16 +34,28 @@ namespace wsTrekkerWinServices.Tests
             return Member + "(" + string.Join(", ", Values.Select(Format)) + ")";
         }
 
-        /// <summary>Every dataset the ws object exposes is one of its business object's own.</summary>
-        public static void AssertOwnDataSets(object Ws, object Business)
+        /// <summary>Every dataset the ws object exposes is one of its business objects' own.</summary>
+        public static void AssertOwnDataSets(object Ws)
         {
-            object[] Own = Business.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance)
-                .Select(f => f.GetValue(Business)).Where(v => v is DataSet).ToArray();
+            object[] Own = Fields(Ws).Select(f => f.GetValue(Ws)).OfType<blBase>()
+                .SelectMany(b => b.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance).Select(f => f.GetValue(b)))
+                .Where(v => v is DataSet).ToArray();
             foreach (FieldInfo Field in Ws.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
             {
                 if (Field.GetValue(Ws) is DataSet Exposed)
                 {
-                    Assert.True(Own.Any(o => ReferenceEquals(o, Exposed)), Field.Name + " is not a dataset of " + Business.GetType().Name);
+                    Assert.True(Own.Any(o => ReferenceEquals(o, Exposed)), Field.Name + " is not a dataset of a business object of " + Ws.GetType().Name);
+                }
+            }
+        }
+
+        private static IEnumerable<FieldInfo> Fields(object Ws)
+        {
+            for (Type Type = Ws.GetType(); Type != null; Type = Type.BaseType)
+            {
+                foreach (FieldInfo Field in Type.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+                {
+                    yield return Field;
                 }
             }
         }

@@ -96,7 +96,7 @@ namespace wsTrekkerWinServices.Tests
             Master.wsGetData("Ko", 10);
             Assert.Equal(Business + ".blGetData(Ko, 10)", LastCall);
             Assert.Same(Master.objblMaster, Master.objblBase);
-            Forwarding.AssertOwnDataSets(Master, Master.objblBase);
+            Forwarding.AssertOwnDataSets(Master);
             if (Method != null)
             {
                 Assert.Equal(Forwarding.Call(Master, Method, Arity, Expected), LastCall);

@@ -75,6 +75,15 @@ namespace wsTrekkerWinServices.Tests
             Assert.Equal("blSalesInvoice.blGetData(7, 12, ForEditing, False)", LastCall);
         }
 
+        [Fact]
+        public void NoBarcodeKeyIsMade()
+        {
+            Store("blSalesInvoice.blBarcodePassword", "Key", new[] { "Key" }, new object[] { "K-1234" });
+
+            Assert.Equal("", new wsTran("SINV").wsBarcodePassword("REG-1"));
+            Assert.Equal("blSalesInvoice.blBarcodePassword(REG-1)", LastCall);
+        }
+
         [Theory]
         [InlineData(42, 5, "42", "5", "ID0                   ~ID")]
         [InlineData(0, 0, "900", "0", "")]

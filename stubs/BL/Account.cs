@@ -10,6 +10,35 @@ namespace BL.Account
 {
     public class blVouchers : BL.blTran
     {
+        public blVouchers(params object[] Args)
+        {
+        }
+
+        public long blVoucherMasAddUpd(params object[] Args) => Answer<long>(Args);
+
+        public bool blVoucherMasFinalSave(params object[] Args) => Answer<bool>(Args);
+
+        public long blGetBalanceSheetAcc(DateTime ASOnDate, bool InclAdj, ref string ErrorMessage) => Answer<long>(new object[] { ASOnDate, InclAdj, ErrorMessage });
+
+        public long blOpBalVoucherNoGet(params object[] Args) => Answer<long>(Args);
+
+        public DataSet blVoucherMasGetById(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blVoucherIDListGet(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blVoucherListGet(params object[] Args) => Answer<DataSet>(Args);
+
+        public bool blVouchGetDraftMode(params object[] Args) => Answer<bool>(Args);
+
+        public SwilDataControls.DataSets.dsMessage blPopUpValidData(params object[] Args) => Answer<SwilDataControls.DataSets.dsMessage>(Args);
+
+        public bool blGenerateMultipleVoucher(DateTime DtpFromDate, DateTime DtpToDate, char BasisOf, int NoOfDaysMonths, decimal AmountBefore, decimal NewAmount, long FKSeriesID, ref string ErrorMessage) => Answer<bool>(new object[] { DtpFromDate, DtpToDate, BasisOf, NoOfDaysMonths, AmountBefore, NewAmount, FKSeriesID, ErrorMessage });
+
+        public SwilDataControls.DataSets.dsPendingBills blGetPendingBills(params object[] Args) => Answer<SwilDataControls.DataSets.dsPendingBills>(Args);
+
+        public void blCreateJVforPendingBills(SwilDataControls.DataSets.dsPendingBills DsPendingBills, DateTime DateUpto, long FKLocationID, char Flag, ref string ErrorMessage) => Answer(new object[] { DsPendingBills, DateUpto, FKLocationID, Flag, ErrorMessage });
+
+        public decimal blCalculateDetailBalance(params object[] Args) => Answer<decimal>(Args);
     }
 
     public class blAccGroup : BL.Main.blMaster
@@ -152,5 +181,76 @@ namespace BL.Account
     public class blAccPartyDtl : BL.Reports.blReports
     {
         public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
+    }
+
+    public class blInterestCalStatement : BL.blTran
+    {
+        public blInterestCalStatement(params object[] Args)
+        {
+        }
+
+        public DataSet blIntCalList(params object[] Args) => Answer<DataSet>(Args);
+
+        public long blSaveData(bool Value1, ref string ErrMsg) => Answer<long>(new object[] { Value1, ErrMsg });
+    }
+
+    public class blAcPaymentVoucher : blVouchers
+    {
+    }
+
+    public class blAcReceiptVoucher : blVouchers
+    {
+    }
+
+    public class blStkTransferVoucher : blVouchers
+    {
+    }
+
+    public class blChequeDepositVoucher : blVouchers
+    {
+    }
+
+    public class blChqDishonourVoucher : blVouchers
+    {
+    }
+
+    public class blContraVoucher : blVouchers
+    {
+    }
+
+    public class blSalesInvoiceVoucher : blVouchers
+    {
+    }
+
+    public class blJournalVoucher : blVouchers
+    {
+    }
+
+    public class blSalesDrNoteVoucher : blVouchers
+    {
+    }
+
+    public class blSalesCrNoteVoucher : blVouchers
+    {
+    }
+
+    public class blReceiptVoucher : blVouchers
+    {
+    }
+
+    public class blPaymentVoucher : blVouchers
+    {
+    }
+
+    public class blPurchaseInvoiceVoucher : blVouchers
+    {
+    }
+
+    public class blPurchaseDrNoteVoucher : blVouchers
+    {
+    }
+
+    public class blPurchaseCrNoteVoucher : blVouchers
+    {
     }
 }

@@ -282,7 +282,12 @@ namespace BL
 
         public decimal blCalculateTaxAmt(long TaxID, long ProdID, bool YLTExtra, decimal MRP, char MRPUnit, decimal Rate, char RateUnit, decimal Qty, char QtyUnit, decimal FreeQty, char FreeQtyUnit, decimal ProdConv1, decimal GrossAmt, decimal TotalAftDisc, ref decimal TaxAmt, ref decimal ICAmt, ref decimal TaxableAmt, ref decimal TaxPer, ref decimal ICRate, ref decimal SCRate, ref decimal AdSCRate, ref bool TaxOnMRP, ref bool TaxOnFG, ref string TaxCode, char AppliedOn, ref decimal SCAmt, ref decimal AdSCAmt, ref decimal SCOnAmt, ref decimal AdSCOnAmt, ref decimal AdSCRate1, ref decimal AdSCAmt1, ref decimal AdSCOnAmt1, ref decimal AdSCRate2, ref decimal AdSCAmt2, ref decimal AdSCOnAmt2, ref decimal AdSCRate3, ref decimal AdSCAmt3, ref decimal AdSCOnAmt3) => Answer<decimal>(new object[] { TaxID, ProdID, YLTExtra, MRP, MRPUnit, Rate, RateUnit, Qty, QtyUnit, FreeQty, FreeQtyUnit, ProdConv1, GrossAmt, TotalAftDisc, TaxAmt, ICAmt, TaxableAmt, TaxPer, ICRate, SCRate, AdSCRate, TaxOnMRP, TaxOnFG, TaxCode, AppliedOn, SCAmt, AdSCAmt, SCOnAmt, AdSCOnAmt, AdSCRate1, AdSCAmt1, AdSCOnAmt1, AdSCRate2, AdSCAmt2, AdSCOnAmt2, AdSCRate3, AdSCAmt3, AdSCOnAmt3 });
 
-        public string blBarcodePassword(params object[] Args) => Answer<string>(Args);
+        /// <summary>Would make a barcode licence key: none is made, whatever the database holds.</summary>
+        public string blBarcodePassword(params object[] Args)
+        {
+            Answer(Args);
+            return "";
+        }
 
         public string blImportFromExcel(params object[] Args) => Answer<string>(Args);
 
@@ -329,5 +334,7 @@ namespace BL
         public void blSetAllScanData(DataSet DsPord, SwilDataControls.DataSets.dsDetail.drDetailRow DrDtl, bool IsReturn, ref bool RemainSameCol, ref bool MoveToNext, long PrevReturnType) => Answer(new object[] { DsPord, DrDtl, IsReturn, RemainSameCol, MoveToNext, PrevReturnType });
 
         public string blGetDocumentLink(params object[] Args) => Answer<string>(Args);
+
+        public decimal blGetChallanDueQty(params object[] Args) => Answer<decimal>(Args);
     }
 }

@@ -428,7 +428,7 @@ namespace BL.CommonUI
 
         public SwilDataControls.DataSets.dsCustVend dsParty = new SwilDataControls.DataSets.dsCustVend();
 
-        public object blGetAllVendor(params object[] Args) => Answer<object>(Args);
+        public DataSet blGetAllVendor(params object[] Args) => Answer<DataSet>(Args);
 
         public long blVendorAdUpExl(params object[] Args) => Answer<long>(Args);
 

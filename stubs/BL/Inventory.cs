@@ -8,25 +8,56 @@ namespace BL.Inventory
 {
     public class blProductConversion : BL.Main.blTran
     {
+        public void CalculateCostRate(SwilDataControls.DataSets.dsPurchase DsProdConv, bool UpdateLot, ref decimal SaleCost, ref decimal PurchCost, ref decimal MRPCost) => Answer(new object[] { DsProdConv, UpdateLot, SaleCost, PurchCost, MRPCost });
+
+        public void blGetSetDataFromRecipe(params object[] Args) => Answer(Args);
+
+        public void blReCalculateQty(params object[] Args) => Answer(Args);
     }
 
-    public class blReconcileCurStock : BL.Main.blTran
+    public class blReconcileCurStock : blShortSurp
     {
         public blReconcileCurStock(params object[] Args)
         {
         }
     }
 
-    public class blReconcileOpStock : BL.Main.blTran
+    public class blReconcileOpStock : blShortSurp
     {
     }
 
     public class blStkTransfer : BL.Main.blTran
     {
+        public string blSTValidateStock(params object[] Args) => Answer<string>(Args);
+
+        public long blSTChangeLocation(DataSet DsStockTransfer, ref string ErrorMsg) => Answer<long>(new object[] { DsStockTransfer, ErrorMsg });
+
+        public bool blRepostStockTransfer(params object[] Args) => Answer<bool>(Args);
+
+        public DataSet blGetStockToRcvList(params object[] Args) => Answer<DataSet>(Args);
+
+        public long blSetStockToReceive(DataSet DsStockToReceive, ref string ErrorMsg) => Answer<long>(new object[] { DsStockToReceive, ErrorMsg });
+
+        public long blSTCancelRcvd(DataSet DsStockTransfer, ref string ErrorMsg) => Answer<long>(new object[] { DsStockTransfer, ErrorMsg });
+
+        public void blGetIndent(params object[] Args) => Answer(Args);
+
+        public DataSet blGetTrnIndent(params object[] Args) => Answer<DataSet>(Args);
+
+        public void blSetExpiryData(params object[] Args) => Answer(Args);
     }
 
     public class blStkTransferIndent : BL.Main.blTran
     {
+        public DataSet blStockTransferIndentListGet(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blStockTransferIndentIDListGet(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetStockIndentToRcvList(params object[] Args) => Answer<DataSet>(Args);
+
+        public long blSetStockIndentToReceive(params object[] Args) => Answer<long>(Args);
+
+        public bool blCancelReceiveIndent(params object[] Args) => Answer<bool>(Args);
     }
 
     public class blLockMaster : BL.Main.blMaster
@@ -303,5 +334,21 @@ namespace BL.Inventory
         public SwilDataControls.DataSets.dsVirtualItem dsVirtualItemList = new SwilDataControls.DataSets.dsVirtualItem();
 
         public SwilDataControls.DataSets.dsVirtualItem dsVirtualItem = new SwilDataControls.DataSets.dsVirtualItem();
+    }
+
+    public class blShortSurp : BL.Main.blTran
+    {
+        public void blShrtSurpProdDtl(params object[] Args) => Answer(Args);
+
+        public DataSet blGetExtraProduct(params object[] Args) => Answer<DataSet>(Args);
+
+        public void blSetReportData(params object[] Args) => Answer(Args);
+    }
+
+    public class blStkValuation : BL.blTran
+    {
+        public void blCreateStockValuation(params object[] Args) => Answer(Args);
+
+        public DataSet blGetMaxEntryNo(params object[] Args) => Answer<DataSet>(Args);
     }
 }

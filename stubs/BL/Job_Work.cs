@@ -6,15 +6,21 @@ using System.Data;
 
 namespace BL.Job_Work
 {
-    public class blJobWorkIssue : BL.Main.blTran
+    public class blJobWorkIssue : blJobWork
     {
     }
 
-    public class blJobWorkReceive : BL.Main.blTran
+    public class blJobWorkReceive : blJobWork
     {
+        public DataSet blGetJobWork(params object[] Args) => Answer<DataSet>(Args);
+
+        public void blUpdateKeepMatrial(params object[] Args) => Answer(Args);
     }
 
     public class blJobWork : BL.Main.blTran
     {
+        public DataTable blGetJobWorkData(params object[] Args) => Answer<DataTable>(Args);
+
+        public void blCalculateCostRate(SwilDataControls.DataSets.dsPurchase DsJobWork, bool UpdateLot, ref decimal SaleCost, ref decimal PurchCost, ref decimal MRPCost) => Answer(new object[] { DsJobWork, UpdateLot, SaleCost, PurchCost, MRPCost });
     }
 }

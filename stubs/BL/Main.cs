@@ -33,6 +33,7 @@ namespace BL.Main
 
     public class blTran : BL.blTran
     {
+        public decimal blGetCustPoints(params object[] Args) => Answer<decimal>(Args);
     }
 
     public class blQueryDesigner : blMaster

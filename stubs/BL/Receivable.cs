@@ -8,10 +8,22 @@ namespace BL.Receivable
 {
     public class blReceipts : BL.Main.blTran
     {
+        public DataSet blAdjustRecieptDtlGet(params object[] Args) => Answer<DataSet>(Args);
+
+        public bool blAdjustRecieptDtl(params object[] Args) => Answer<bool>(Args);
+
+        public decimal blCalculateBalanceAmount(params object[] Args) => Answer<decimal>(Args);
     }
 
     public class blReceiptEntry : BL.Main.blTran
     {
+        public DataSet blGetAllRcptHdr(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetDueBillByNo(params object[] Args) => Answer<DataSet>(Args);
+
+        public decimal blCalculateBalanceAmount(params object[] Args) => Answer<decimal>(Args);
+
+        public decimal GetRcptDueAmt(params object[] Args) => Answer<decimal>(Args);
     }
 
     public class blPendingBill : BL.Main.blMaster

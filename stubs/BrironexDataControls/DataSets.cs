@@ -100,4 +100,19 @@ namespace BrironexDataControls.DataSets
     public class dsInvProdAttribute : SwilDataControls.SwilDataSet
     {
     }
+
+    public class dtDetail : DataTable
+    {
+    }
+
+    public class drTransaction : DataRow
+    {
+        public drTransaction(DataRowBuilder Builder) : base(Builder)
+        {
+        }
+    }
+
+    public class dsInvoiceList : SwilDataControls.SwilDataSet
+    {
+    }
 }

@@ -484,4 +484,30 @@ namespace SwilDataControls.DataSets
     public class dsZone : SwilDataControls.SwilDataSet
     {
     }
+
+    public class dtDetail : DataTable
+    {
+    }
+
+    public class drTransaction : DataRow
+    {
+        public drTransaction(DataRowBuilder Builder) : base(Builder)
+        {
+        }
+    }
+
+    public class drVoucherDtl : DataRow
+    {
+        public drVoucherDtl(DataRowBuilder Builder) : base(Builder)
+        {
+        }
+    }
+
+    public class dsMonthlySalary : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsPaymentCounter : SwilDataControls.SwilDataSet
+    {
+    }
 }
