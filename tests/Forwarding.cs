@@ -16,22 +16,29 @@ namespace wsTrekkerWinServices.Tests
         public static object Create(string WsClass)
         {
             Type Type = typeof(wsBase).Assembly.GetType("wsTrekkerWinServices." + WsClass, true);
-            ConstructorInfo Constructor = Type.GetConstructors().OrderByDescending(c => c.GetParameters().Length).First();
+            ConstructorInfo Constructor = Type.GetConstructors().Where(c => c.GetParameters().All(p => Value(p.ParameterType, 1) != null))
+                .OrderByDescending(c => c.GetParameters().Length).First();
             return Constructor.Invoke(Constructor.GetParameters().Select((p, i) => Value(p.ParameterType, i + 1)).ToArray());
         }
 
-        /// <summary>Calls Method (the overload with Arity parameters) and returns the logged call it must make.</summary>
-        public static string Call(object Ws, string Method, int Arity, string Member)
+        /// <summary>Calls Method (the overload with Arity parameters) and returns the logged call it must make:
+        /// Member with the values in order, or Member itself where it spells the call out.</summary>
+        public static string Call(object Ws, string Name, int Arity, string Member)
         {
-            return Call(Ws, Method, Arity, Member, out object Result);
+            return Call(Ws, Name, Arity, Member, out object Result);
         }
 
-        public static string Call(object Ws, string Method, int Arity, string Member, out object Result)
+        public static MethodInfo Method(object Ws, string Name, int Arity)
         {
-            MethodInfo Info = Ws.GetType().GetMethods().First(m => m.Name == Method && m.GetParameters().Length == Arity);
+            return Ws.GetType().GetMethods().First(m => m.Name == Name && m.GetParameters().Length == Arity);
+        }
+
+        public static string Call(object Ws, string Name, int Arity, string Member, out object Result)
+        {
+            MethodInfo Info = Method(Ws, Name, Arity);
             object[] Values = Info.GetParameters().Select((p, i) => Value(p.ParameterType, i + 1)).ToArray();
             Result = Info.Invoke(Ws, Values);
-            return Member + "(" + string.Join(", ", Values.Select(Format)) + ")";
+            return Member.Contains("(") ? Member : Member + "(" + string.Join(", ", Values.Select(Format)) + ")";
         }
 
         /// <summary>Every dataset the ws object exposes is one of its business objects' own.</summary>

@@ -253,4 +253,61 @@ namespace BL.Account
     public class blPurchaseCrNoteVoucher : blVouchers
     {
     }
+
+    public class blAccReports : BL.blBase
+    {
+        public DataSet blAccTrialBalFrmToDt(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blAccTrialBalDtl(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blAccTranSummaryDetail(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blAccGroup(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blAccLedgerDisplay(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blAccLedgerDisplayDetail(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blAccTrading(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blAccProfitAndLoss(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blAccBalanceSheet(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetStockAc(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blAccClosingStockValuedtl(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blAccClosingStockTaxWsValuedtl(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetOpClStockDtl(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blAccGroupInfoDtl(params object[] Args) => Answer<DataSet>(Args);
+
+        public void blRegenClStock(params object[] Args) => Answer(Args);
+
+        public DataSet blCostCenterRpt(params object[] Args) => Answer<DataSet>(Args);
+
+        public decimal blGetTrialBalDiff(params object[] Args) => Answer<decimal>(Args);
+    }
+
+    public class blBankReconciliation : BL.blBase
+    {
+        public DataSet blGetBankStmt(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blReImportBankStmt(params object[] Args) => Answer<DataSet>(Args);
+
+        public bool blSetBankStmt(params object[] Args) => Answer<bool>(Args);
+
+        public DataSet blGetVoucher(params object[] Args) => Answer<DataSet>(Args);
+    }
+
+    public class blDayBookJounral : BL.blBase
+    {
+        public DataSet blPurchaseRegister(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetVchAmt(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetVoucher(params object[] Args) => Answer<DataSet>(Args);
+    }
 }

@@ -471,4 +471,126 @@ namespace BL.CommonUI
 
         public SwilDataControls.DataSets.dsZone dsZone = new SwilDataControls.DataSets.dsZone();
     }
+
+    public class blRemarks : BL.blBase
+    {
+        public DataSet blGetProdKeyDtl(params object[] Args) => Answer<DataSet>(Args);
+    }
+
+    public class blCatgChange : BL.blBase
+    {
+        public DataSet blGetProdByCatg(params object[] Args) => Answer<DataSet>(Args);
+
+        public bool blUpdateCatgInTran(params object[] Args) => Answer<bool>(Args);
+    }
+
+    public class blConvertData : BL.blBase
+    {
+        public string blConvertCrossData(params object[] Args) => Answer<string>(Args);
+
+        public string blConvertUnisolveData(params object[] Args) => Answer<string>(Args);
+    }
+
+    public class blCustomerRegistration : BL.blBase
+    {
+        public DataSet blGetSoldUniqueIDByProdID(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetInvoiceDetailByUniqueID(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetAllCustomerRegistrationNew(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetUniqueCustomerRegistration(params object[] Args) => Answer<DataSet>(Args);
+
+        public long blCustomerRegistrationAdUpNew(params object[] Args) => Answer<long>(Args);
+
+        public DataSet blGetAllCustomerRegistration(params object[] Args) => Answer<DataSet>(Args);
+
+        public bool blDeleteCustomerRegistration(params object[] Args) => Answer<bool>(Args);
+    }
+
+    public class BlTranIntegiety
+    {
+        public bool blRePostPurchaseChallan(params object[] Args) => BL.blBase.Answer<bool>(GetType(), Args);
+
+        public bool blRePostPurchaseOrder(params object[] Args) => BL.blBase.Answer<bool>(GetType(), Args);
+
+        public bool blRePostPurchaseReturn(params object[] Args) => BL.blBase.Answer<bool>(GetType(), Args);
+
+        public bool blRePostSalesChallan(params object[] Args) => BL.blBase.Answer<bool>(GetType(), Args);
+
+        public bool blRePostSalesOrder(params object[] Args) => BL.blBase.Answer<bool>(GetType(), Args);
+
+        public bool blRePostSalesReturn(params object[] Args) => BL.blBase.Answer<bool>(GetType(), Args);
+    }
+
+    public class blTranMaster : BL.blBase
+    {
+        public DataSet blGetUniqueTranMas(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetAllTranMas(params object[] Args) => Answer<DataSet>(Args);
+
+        public long blTranMasAddUpd(params object[] Args) => Answer<long>(Args);
+
+        public bool blDeleteTranMas(params object[] Args) => Answer<bool>(Args);
+
+        public string blGetTranAlias(params object[] Args) => Answer<string>(Args);
+    }
+
+    public class blMail : BL.blBase
+    {
+        public long blMailAdd(params object[] Args) => Answer<long>(Args);
+
+        public DataSet blMailDtlGetAll(params object[] Args) => Answer<DataSet>(Args);
+
+        public object blGetMailAttachment(params object[] Args) => Answer<object>(Args);
+
+        public void blUpdateStatus(params object[] Args) => Answer(Args);
+
+        public void blDeleteGlobalEmailRecord(params object[] Args) => Answer(Args);
+
+        public DataSet blGetEMailDetail(params object[] Args) => Answer<DataSet>(Args);
+
+        public long blMailDtlScheduleTran(params object[] Args) => Answer<long>(Args);
+
+        public DataSet blGetMailByID(params object[] Args) => Answer<DataSet>(Args);
+
+        public SwilDataControls.DataSets.dsMailSMSSchedule blReportScheduleGetAll(params object[] Args) => Answer<SwilDataControls.DataSets.dsMailSMSSchedule>(Args);
+
+        public SwilDataControls.DataSets.dsMailSMSSchedule blUserDefScheduleGetAll(params object[] Args) => Answer<SwilDataControls.DataSets.dsMailSMSSchedule>(Args);
+
+        public SwilDataControls.DataSets.dsMailSMSSchedule blThirdPartyIntScheduleGetAll(params object[] Args) => Answer<SwilDataControls.DataSets.dsMailSMSSchedule>(Args);
+
+        public void blMailScheduleForRpt(params object[] Args) => Answer(Args);
+
+        public void blUpdateScheduleForRpt(params object[] Args) => Answer(Args);
+
+        public DataSet blGetReportDataToSchedule(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetIntegrationDataToSchedule(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetTranDataToSchedule(params object[] Args) => Answer<DataSet>(Args);
+
+        public void blUpdateNextScheduleDate(params object[] Args) => Answer(Args);
+
+        public void blDeleteGlobalDtl(params object[] Args) => Answer(Args);
+
+        public void blCancelUpdateStatus(params object[] Args) => Answer(Args);
+
+        public DataSet blGetEmailListForAll(params object[] Args) => Answer<DataSet>(Args);
+    }
+
+    public class blMergeMaster : BL.blBase
+    {
+        public DataSet blGetAllMaster(params object[] Args) => Answer<DataSet>(Args);
+
+        public bool blUpdateMaster(params object[] Args) => Answer<bool>(Args);
+
+        public DataSet blGetSeries(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetTransactions(params object[] Args) => Answer<DataSet>(Args);
+
+        public bool blUpdateSeries(params object[] Args) => Answer<bool>(Args);
+
+        public DataSet blGetDropDownData(params object[] Args) => Answer<DataSet>(Args);
+    }
 }

@@ -351,4 +351,97 @@ namespace BL.Inventory
 
         public DataSet blGetMaxEntryNo(params object[] Args) => Answer<DataSet>(Args);
     }
+
+    public class blProdStock : BL.blBase
+    {
+        public long GenerateNewLot(params object[] Args) => Answer<long>(Args);
+
+        public void blGenerateNewStock(params object[] Args) => Answer(Args);
+    }
+
+    public class blProduct : BL.blBase
+    {
+        public DataSet blGetAllBrand(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blProdBatchNo(params object[] Args) => Answer<DataSet>(Args);
+
+        public long blGetProdBarcode(params object[] Args) => Answer<long>(Args);
+
+        public DataSet blGetUniqueID(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetUniqueIDOfTran(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetProdbyBarcode(params object[] Args) => Answer<DataSet>(Args);
+
+        public BrironexDataControls.BrironexDataSet blGetProductExcel(params object[] Args) => Answer<BrironexDataControls.BrironexDataSet>(Args);
+
+        public long blGetMaxNoOfAttribute(params object[] Args) => Answer<long>(Args);
+
+        public DataSet blProdExpiry(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetProductMain(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetLinkVirtualProduct(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetAllProductByLocation(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetProdCatgDtl(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetProductByLot(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetListByProd(params object[] Args) => Answer<DataSet>(Args);
+
+        public bool blUpdateMinMaxStock(params object[] Args) => Answer<bool>(Args);
+    }
+
+    public class blProductList : BL.blBase
+    {
+        public DataSet blGetAllProduct(params object[] Args) => Answer<DataSet>(Args);
+
+        public SwilDataControls.DataSets.dsListProduct blGetProdList(params object[] Args) => Answer<SwilDataControls.DataSets.dsListProduct>(Args);
+
+        public DataTable blGetAllProdLotDtl(params object[] Args) => Answer<DataTable>(Args);
+    }
+
+    public class blProductService : BL.blBase
+    {
+        public void blGetProductByBarcode(params object[] Args) => Answer(Args);
+
+        public void blSetProductByBarcode(params object[] Args) => Answer(Args);
+
+        public void blGetProdVendorWise(params object[] Args) => Answer(Args);
+    }
+
+    public class blSeriesMaster : BL.blBase
+    {
+        public DataSet blGetUniqueSeries(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetAllSeries(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetAllSeriesNew(params object[] Args) => Answer<DataSet>(Args);
+
+        public long blSeriesAdUpNew(params object[] Args) => Answer<long>(Args);
+
+        public bool blSeriesNew(params object[] Args) => Answer<bool>(Args);
+
+        public DataSet blChkDuplSeries(params object[] Args) => Answer<DataSet>(Args);
+
+        public bool blDeleteSeries(params object[] Args) => Answer<bool>(Args);
+
+        public string blISSeriesDeleteable(params object[] Args) => Answer<string>(Args);
+
+        public string blCheckDuplicateSeries(params object[] Args) => Answer<string>(Args);
+
+        public string blCheckDuplicateSalesSeries(params object[] Args) => Answer<string>(Args);
+
+        public DataSet blGetSeriesForMissingNo(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetMissingEntryNo(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetTranBySeries(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blSeriesLnkGetAll(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blSaveSeriesLnk(params object[] Args) => Answer<DataSet>(Args);
+    }
 }

@@ -65,4 +65,15 @@ namespace BL.Payroll
     {
         public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
+
+    public class blSalaryReg : BL.blBase
+    {
+        public DataSet blGetSalaryReg(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetAdvAmtDtl(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetSalRegESI(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetFilterEmployee(params object[] Args) => Answer<DataSet>(Args);
+    }
 }

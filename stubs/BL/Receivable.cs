@@ -68,4 +68,18 @@ namespace BL.Receivable
 
         public string blCheckReferences(params object[] Args) => Answer<string>(Args);
     }
+
+    public class blAutoAdjustOutstanding : BL.blBase
+    {
+        public void blAutoAdjust(params object[] Args) => Answer(Args);
+    }
+
+    public class blStatementPeriod : BL.blBase
+    {
+        public long blStatementGenerate(params object[] Args) => Answer<long>(Args);
+
+        public string blTransactionIsExist(params object[] Args) => Answer<string>(Args);
+
+        public bool blUndoPayment(params object[] Args) => Answer<bool>(Args);
+    }
 }

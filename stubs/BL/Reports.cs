@@ -956,4 +956,117 @@ namespace BL.Reports
     public class blCheckList : blReports
     {
     }
+
+    public class blMISViews : BL.blBase
+    {
+        public DataSet blPurchVendWise(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blPurchDueOrders(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blPurchCategWise(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blPurchDateWise(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blPurchProductWise(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blPurchBrandWise(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blPurchMktCompWise(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blPurchTaxWise(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blSalesSalesPerWise(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blSalesTaxWise(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blMisSalesBillRpt(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blTopCollectionRpt(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blItemCatgWise(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blItemMktWise(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blItemMaxStock(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blItemNotSold(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blItemMinLevel(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blItemMaxLevel(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blPayrollEmpList(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blPayrollEmpListSt(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blPayrollTopSalesPerson(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blPayrollLeaveRec(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blPayrollEmpSalStur(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blPRHeadval(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blPayrollEmpSalDetail(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blAccGroupList(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blAccHeadList(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blAccVoucherDtl(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blAccVendorDtl(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blSalesRtnBestSold(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blSalesRtnCategoryWise(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blSalesRtnTaxWise(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blSalesRtnBrandWise(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blSalesRtnDateWise(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blSalesRtnMktCompWise(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blMisSalesRtnBillRpt(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blPurchRtnVendWise(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blPurchRtnCategWise(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blPurchRtnDateWise(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blPurchRtnProductWise(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blPurchRtnTaxWise(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blPurchRtnBrandWise(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blPurchRtnMktCompWise(params object[] Args) => Answer<DataSet>(Args);
+    }
+
+    public class blUniqueIDQry : BL.blBase
+    {
+        public DataSet blGetUniqueIDs(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetUniqueIDDtl(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetUniqueIDDifference(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetUniqeIDList(params object[] Args) => Answer<DataSet>(Args);
+    }
+
+    public class blVendorQry : BL.blBase
+    {
+        public DataSet blGetVendorQryDtl(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetVendorQryTrnDtl(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetVendorProdQryTrnDtl(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetMonthDateWiseDtl(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetPurchaseVendorDetailWise(params object[] Args) => Answer<DataSet>(Args);
+    }
 }

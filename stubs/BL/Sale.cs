@@ -228,4 +228,15 @@ namespace BL.Sale
 
         public bool blInvDeliveredAddUpd(params object[] Args) => Answer<bool>(Args);
     }
+
+    /// <summary>The TruPay UPI gateway never takes a payment here: whatever the database holds, the
+    /// response to an order is empty, so the order stays unpaid.</summary>
+    public class blTruPayUPI : BL.blBase
+    {
+        public string GetResponse(params object[] Args)
+        {
+            Answer(Args);
+            return "";
+        }
+    }
 }

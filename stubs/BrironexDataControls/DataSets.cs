@@ -115,4 +115,8 @@ namespace BrironexDataControls.DataSets
     public class dsInvoiceList : SwilDataControls.SwilDataSet
     {
     }
+
+    public class dsPurchase : SwilDataControls.SwilDataSet
+    {
+    }
 }

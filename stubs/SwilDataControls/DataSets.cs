@@ -510,4 +510,32 @@ namespace SwilDataControls.DataSets
     public class dsPaymentCounter : SwilDataControls.SwilDataSet
     {
     }
+
+    public class dsAWACSDtl : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsAppointmentList : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsCategory : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsResources : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dsDynamicFrm : SwilDataControls.SwilDataSet
+    {
+    }
+
+    public class dtProdUnique : DataTable
+    {
+    }
+
+    public class dsMailRetrive : SwilDataControls.SwilDataSet
+    {
+    }
 }

@@ -36,4 +36,8 @@ namespace SystemClass
         public bool AllowBackDateAdj;
         public bool IsCentralData;
     }
+
+    public class ReturnValue
+    {
+    }
 }

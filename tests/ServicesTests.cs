@@ -1,0 +1,178 @@
+// The services family: each service hands its calls to its own business object and returns what
+// that object answers; the licence checks refuse and the payment services answer unpaid.
+using System.Data;
+using BL;
+using Xunit;
+
+namespace wsTrekkerWinServices.Tests
+{
+    public class ServicesTests : BusinessLayerTest
+    {
+        [Theory]
+        [InlineData("WsSMSCOMMS", "wsSendSMS", 3, "blSMSCOMMS.SendSMS(s1, s2)")]
+        [InlineData("wsVendorQry", "wsGetVendorQryDtl", 5, "blVendorQry.blGetVendorQryDtl")]
+        [InlineData("wsAWACSDtl", "wsGetData", 0, "blAWACSDtl.blGetData")]
+        [InlineData("wsAccReports", "wsAccTrialBalFrmToDt", 6, "blAccReports.blAccTrialBalFrmToDt")]
+        [InlineData("wsAllScan", "wsSaveRegParameters", 3, "blAllScan.blSaveRegParameters")]
+        [InlineData("wsAutoAdjustOutstanding", "wsAutoAdjust", 7, "blAutoAdjustOutstanding.blAutoAdjust")]
+        [InlineData("wsBankReconciliation", "wsGetBankStmt", 3, "blBankReconciliation.blGetBankStmt")]
+        [InlineData("wsCMSLogin", "wsUpdateLoginDetail", 12, "blCMSLogin.blUpdateLoginDetail")]
+        [InlineData("wsCSVFormatDef", "wsSaveCSVFormatDef", 1, "blCSVFormatDef.blSaveCSVFormatDef")]
+        [InlineData("wsCapillary", "wsSaveRegParameters", 10, "blCapillary.blSaveRegParameters")]
+        [InlineData("wsCatgChange", "wsGetProdbyCatg", 1, "blCatgChange.blGetProdByCatg")]
+        [InlineData("wsChangePostingAccount", "wsGetCustVendAccID", 2, "blChangePostingAccount.blGetCustVendAccID")]
+        [InlineData("wsChangeVirtualToActual", "wsGetVirtualStockAsOn", 1, "blChangeVirtualToActual.blGetVirtualStockAsOn")]
+        [InlineData("wsConvertData", "wsConvertCrossData", 3, "blConvertData.blConvertCrossData")]
+        [InlineData("wsCreditCardProcessing", "wsGetCreditCard", 7, "blCreditCardProcessing.GetCreditCard")]
+        [InlineData("wsCustomerRegistration", "wsGetSoldUniqueIDByProdID", 2, "blCustomerRegistration.blGetSoldUniqueIDByProdID")]
+        [InlineData("wsDashBoard", "wsSaveDashBoard", 1, "blDashBoardMas.blSaveDashBoard")]
+        [InlineData("wsDayBookJounral", "wsGetVoucher", 1, "blDayBookJounral.blGetVoucher")]
+        [InlineData("wsDisplay", "wsGetDataToDisplay", 2, "blDisplay.blGetDataToDisplay")]
+        [InlineData("wsDynamic", "wsDynamicFrmGet", 1, "blDynamic.blDynamicFrmGet")]
+        [InlineData("wsExpImpVoucher", "wsGetCanceledAndZeroAmtSalesInvDtl", 4, "blExpImpVoucher.blGetCanceledAndZeroAmtSalesInvDtl")]
+        [InlineData("wsExportAWACS", "wsExportData", 8, "blExportAWACS.blExportData")]
+        [InlineData("wsExportImpFormat", "wsFormatGetID", 1, "blExportImpFormat.blGetUniqueFormat")]
+        [InlineData("wsFetchDetails", "wsGetDetails", 1, "blFetchDetail.blGetDetails")]
+        [InlineData("wsGSTR1", "wsGenerateData", 9, "blGSTR1.blGenerateData")]
+        [InlineData("wsGSTR1New", "wsGenerateData", 7, "blGSTR1New.blGenerateData")]
+        [InlineData("wsGSTR2", "wsGenerateData", 8, "blGSTR2.blGenerateData")]
+        [InlineData("wsGSTR3B", "wsGenerateData", 7, "blGSTR3B.blGenerateData")]
+        [InlineData("wsGSTR4", "wsGenerateData", 7, "blGSTR4.blGenerateData")]
+        [InlineData("wsGSTR9", "wsGenerateData", 7, "blGSTR9.blGenerateData")]
+        [InlineData("wsGSTRLogin", "wsValidateLogin", 3, "blGSTRLogin.blValidateLogin")]
+        [InlineData("wsGSTReturns", "wsUploadSalesData", 7, "GSTReturns.UploadSalesData")]
+        [InlineData("wsGeneralService", "wsGetList", 3, "blGeneral.blList")]
+        [InlineData("wsGlobalServices", "wsGetAutoCompleteData", 3, "blGlobalServices.blGetAutoCompleteData")]
+        [InlineData("wsHistory", "wsGetHistory", 6, "blHistory.blGetHistory")]
+        [InlineData("wsICICI", "wsSaveRegParameters", 6, "blICICI.blSaveRegParameters")]
+        [InlineData("wsIMS", "wsExportData", 13, "blIMS.blExportData")]
+        [InlineData("wsITC04", "wsGenerateData", 7, "blITC04.blGenerateData")]
+        [InlineData("wsImportMasters", "wsImportMaster", 2, "blImportMasters.blImportMaster")]
+        [InlineData("wsLog", "wsSetPrintBarcodeLog", 1, "blLog.blSetPrintBarcodeLog")]
+        [InlineData("wsLogin", "wsValidateLoginApp", 5, "blLogin.blValidateLoginApp")]
+        [InlineData("wsMISViews", "wsPurchVendWise", 4, "blMISViews.blPurchVendWise")]
+        [InlineData("wsMailRetrival", "wsValidData", 0, "blmailretrival.blValidData")]
+        [InlineData("wsMailService", "wsMailDtlGetAll", 1, "blMail.blMailDtlGetAll")]
+        [InlineData("wsOrderGenie", "wsSaveRegParameters", 13, "blOrderGenie.blSaveRegParameters")]
+        [InlineData("wsPWCLogin", "wsUpdatePWCLoginDetail", 8, "blPWCLogin.blUpdatePWCLoginDetail")]
+        [InlineData("wsPharamarackGSK", "wsSaveRegParameters", 8, "blPharamarackGSK.blSaveRegParameters")]
+        [InlineData("wsPharmaRack", "wsSaveRegDetail", 17, "blPharmaRack.blSaveRegDetail")]
+        [InlineData("wsPriceListService", "wsGetPriceList", 1, "blPriceList.blGetPriceList")]
+        [InlineData("wsPrintBarcode", "wsSetBarcodeData", 7, "blPrintBarcode.blSetBarcodeData")]
+        [InlineData("wsProdStock", "wsGenerateNewLot", 2, "blProdStock.GenerateNewLot")]
+        [InlineData("wsProduct", "wsGetAllBrand", 1, "blProduct.blGetAllBrand")]
+        [InlineData("wsProductList", "wsGetAllProduct", 1, "blProductList.blGetAllProduct")]
+        [InlineData("wsProductService", "wsSetProductByBarcode", 10, "blProductService.blSetProductByBarcode")]
+        [InlineData("wsPurchaseRegister", "wsGenerateData", 8, "blPurchaseRegister.blGenerateData")]
+        [InlineData("wsRegistration", "wsWriteClientInfo", 15, "blRegistration.WriteClientInfo")]
+        [InlineData("wsRemarks", "wsGetProdKeyDtl", 5, "blRemarks.blGetProdKeyDtl")]
+        [InlineData("wsRepostVoucher", "wsCheckMRP", 3, "blRepostVoucher.blCheckMRP")]
+        [InlineData("wsRetailio", "wsSaveRegParameters", 12, "blRetailio.blSaveRegParameters")]
+        [InlineData("wsSalaryReg", "wsGetSalaryReg", 5, "blSalaryReg.blGetSalaryReg")]
+        [InlineData("wsSchedular", "wsGetContactList", 0, "blSchedular.blGetContactList")]
+        [InlineData("wsSearchTaxPlayer", "wsGetTaxPayer", 1, "blSearchTaxPayer.blGetTaxPayer")]
+        [InlineData("wsSeriesMaster", "wsSeriesGetID", 1, "blSeriesMaster.blGetUniqueSeries")]
+        [InlineData("wsSetProdMerge", "wsMergeProducts", 1, "blSetProdMerge.blMergeProducts")]
+        [InlineData("wsSmartStockist", "wsExportData", 15, "blSmartStockist.blExportData")]
+        [InlineData("wsStatementPeriod", "wsStatementGenerate", 4, "blStatementPeriod.blStatementGenerate")]
+        [InlineData("wsSwilUnify", "wsSaveRegParameters", 4, "blSwilUnify.blSaveRegParameters")]
+        [InlineData("wsSwilUnifyLog", "wsSetPrintBarcodeLog", 1, "blSwilUnifyLog.blSetPrintBarcodeLog")]
+        [InlineData("wsSyncLMSData", "wsUploadData", 1, "blSyncLMSData.blUploadData")]
+        [InlineData("wsTaxAudit", "wsGenerateData", 3, "blTaxAudit.blGenerateData")]
+        [InlineData("wsTextEditor", "wsTextEditorAddUpdate", 0, "blTextEditor.blTextEditorAddUpdate")]
+        [InlineData("wsTran1", "wsGenerateData", 2, "blTran1.blGenerateData")]
+        [InlineData("wsTran2", "wsGenerateData", 2, "blTran2.blGenerateData")]
+        [InlineData("wsTranIntegiety", "wsRePostPurchaseChallan", 2, "BlTranIntegiety.blRePostPurchaseChallan")]
+        [InlineData("wsTranMaster", "wsTranMasGetID", 1, "blTranMaster.blGetUniqueTranMas")]
+        [InlineData("wsUniqueIDQry", "wsGetUniqueIDs", 1, "blUniqueIDQry.blGetUniqueIDs")]
+        [InlineData("wsUpdRateAtBranch", "wsSetProdRate", 1, "blUpdRateAtBranch.SetProdRate()")]
+        [InlineData("wsVatForms", "wsGetTaxTypeWiseTurnover", 6, "blVatForms.GetTaxTypeWiseTurnover")]
+        [InlineData("wsView", "wsPendingOrder", 0, "blView.blPendingOrder")]
+        [InlineData("wsiOrder", "wsUploadiOrder", 3, "bliOrder.blUploadiOrder")]
+        [InlineData("wsmergeMaster", "wsGetAllMaster", 0, "blMergeMaster.blGetAllMaster")]
+        public void EachServiceReachesItsOwnBusinessObject(string WsClass, string Method, int Arity, string Expected)
+        {
+            object Service = Forwarding.Create(WsClass);
+            if (typeof(DataSet).IsAssignableFrom(Forwarding.Method(Service, Method, Arity).ReturnType))
+            {
+                Store(Expected.Split('(')[0], "Answer", new[] { "Value" }, new object[] { "A1" });
+            }
+
+            Forwarding.AssertOwnDataSets(Service);
+            Assert.Equal(Forwarding.Call(Service, Method, Arity, Expected, out object Result), LastCall);
+            if (Result is DataSet Answer)
+            {
+                Assert.Equal("A1", Answer.Tables["Answer"].Rows[0]["Value"]);
+            }
+        }
+
+        [Fact]
+        public void TheLicenceIsNeverGrantedWhateverTheDatabaseHolds()
+        {
+            Store("blRegistration.blCheckPassword", "Answer", new[] { "Value" }, new object[] { true });
+            Store("blRegistration.blGeneratePassword", "Answer", new[] { "Value" }, new object[] { "KEY-1" });
+            Store("blRegistration.ReadClientInfo", "Answer", new[] { "Value" }, new object[] { "ACME" });
+            Store("blRegistration.ImportClientInfo", "Answer", new[] { "Value" }, new object[] { "ACME" });
+            wsRegistration Registration = new wsRegistration();
+
+            Assert.False(Registration.wsCheckPassword("KEY-1", "R1", "ACME", "Main Road", "Pune", "K", "5", "V1", "", null, "1", null, "B", "M1", "P"));
+            Assert.Equal("", Registration.wsGeneratePassword("R1", "ACME", "Main Road", "Pune", "K", "5", "V1", "", null, "1", null, "B", "M1", "P"));
+            Assert.Equal("", Registration.wsReadClientInfo(4, "client.dat", "V1", "", false, 1));
+            Assert.Equal("", Registration.wsImportClientInfo("/tmp", 4, "client.dat", "V1", "", false));
+            Assert.Equal("blRegistration.ImportClientInfo(/tmp, 4, client.dat, V1, , False)", LastCall);
+        }
+
+        [Fact]
+        public void TheBranchAndDateLocksRefuse()
+        {
+            Store("blLogin.blValidateLock", "Answer", new[] { "Value" }, new object[] { true });
+            Store("blLogin.blDateLockPassword", "Answer", new[] { "Value" }, new object[] { true });
+            wsLogin Login = new wsLogin();
+            string ErrorMsg = "";
+
+            Assert.False(Login.wsValidateLock("Pune", "Main Road", "Pune", "secret", false, ref ErrorMsg));
+            Assert.NotEqual("", ErrorMsg);
+            Assert.False(Login.wsDateLockPassword("secret", "SI"));
+        }
+
+        [Theory]
+        [InlineData("wsExportAWACS", 3, "blExportAWACS")]
+        [InlineData("wsSmartStockist", 3, "blSmartStockist")]
+        [InlineData("wsPharamarackGSK", 3, "blPharamarackGSK")]
+        [InlineData("wsRetailio", 3, "blRetailio")]
+        [InlineData("wsIMS", 5, "blIMS")]
+        [InlineData("wsAllScan", 2, "blAllScan")]
+        [InlineData("wsCapillary", 3, "blCapillary")]
+        [InlineData("wsPharmaRack", 0, "blPharmaRack")]
+        [InlineData("wsPharmaRack", 4, "blPharmaRack")]
+        [InlineData("wsOrderGenie", 3, "blOrderGenie")]
+        public void EachIntegrationRefusesItsPassword(string WsClass, int Arity, string Business)
+        {
+            Store(Business + ".blCheckPassword", "Answer", new[] { "Value" }, new object[] { true });
+            object Integration = Forwarding.Create(WsClass);
+
+            Assert.Equal(Forwarding.Call(Integration, "wsCheckPassword", Arity, Business + ".blCheckPassword", out object Result), LastCall);
+            Assert.Equal(false, Result);
+        }
+
+        [Fact]
+        public void AllScanRegistrationIsRefused()
+        {
+            Store("blAllScan.blRegister", "Answer", new[] { "Value" }, new object[] { "Registered" });
+
+            string Answer = new wsAllScan().wsRegister("secret", "S");
+
+            Assert.NotEqual("Registered", Answer);
+            Assert.Contains("refused", Answer);
+        }
+
+        [Fact]
+        public void TruPayUpiLeavesTheOrderUnpaid()
+        {
+            Store("blTruPayUPI.GetResponse", "Answer", new[] { "Value" }, new object[] { "SUCCESS" });
+
+            Assert.Equal("", new wsTruPayUPI().GetResponse("9800000000", "O1"));
+            Assert.Equal("blTruPayUPI.GetResponse(9800000000, O1)", LastCall);
+        }
+    }
+}
