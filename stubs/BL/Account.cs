@@ -180,7 +180,6 @@ namespace BL.Account
 
     public class blAccPartyDtl : BL.Reports.blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blInterestCalStatement : BL.blTran
@@ -190,8 +189,6 @@ namespace BL.Account
         }
 
         public DataSet blIntCalList(params object[] Args) => Answer<DataSet>(Args);
-
-        public long blSaveData(bool Value1, ref string ErrMsg) => Answer<long>(new object[] { Value1, ErrMsg });
     }
 
     public class blAcPaymentVoucher : blVouchers

@@ -71,8 +71,6 @@ namespace BL.CommonUI
         public SwilDataControls.DataSets.dsArea dsAreaList = new SwilDataControls.DataSets.dsArea();
 
         public SwilDataControls.DataSets.dsArea dsArea = new SwilDataControls.DataSets.dsArea();
-
-        public void blGetAreaData(params object[] Args) => Answer(Args);
     }
 
     public class blAreaAllocationMaster : BL.Main.blMaster
@@ -87,8 +85,6 @@ namespace BL.CommonUI
         public SwilDataControls.DataSets.dsMac dsMacList = new SwilDataControls.DataSets.dsMac();
 
         public SwilDataControls.DataSets.dsMac dsMac = new SwilDataControls.DataSets.dsMac();
-
-        public void blGetUniqueData(params object[] Args) => Answer(Args);
     }
 
     public class blNarration : BL.Main.blMaster
@@ -120,6 +116,10 @@ namespace BL.CommonUI
         public SwilDataControls.DataSets.dtPriceList blGetCustomerReferByPriceList(params object[] Args) => Answer<SwilDataControls.DataSets.dtPriceList>(Args);
 
         public SwilDataControls.DataSets.dtPriceList blGetVendorReferByPriceList(params object[] Args) => Answer<SwilDataControls.DataSets.dtPriceList>(Args);
+
+        public DataSet blGetLicDtl(params object[] Args) => Answer<DataSet>(Args);
+
+        public bool blSaveDataForPriceList(params object[] Args) => Answer<bool>(Args);
     }
 
     public class blBillingHeadMaster : BL.Main.blMaster
@@ -127,8 +127,6 @@ namespace BL.CommonUI
         public SwilDataControls.DataSets.dsBillingHead dsBillingHeadList = new SwilDataControls.DataSets.dsBillingHead();
 
         public SwilDataControls.DataSets.dsBillingHead dsBillingHead = new SwilDataControls.DataSets.dsBillingHead();
-
-        public void blGetDataForList(params object[] Args) => Answer(Args);
     }
 
     public class blBranch : BL.Main.blMaster
@@ -224,8 +222,6 @@ namespace BL.CommonUI
 
         public DataSet blGetExcelCustomer(params object[] Args) => Answer<DataSet>(Args);
 
-        public DataSet blGetLicDtl(params object[] Args) => Answer<DataSet>(Args);
-
         public decimal blGetCostomerCurrBal(params object[] Args) => Answer<decimal>(Args);
 
         public long blExpImpCustomerIDGetBySeries(params object[] Args) => Answer<long>(Args);
@@ -235,8 +231,6 @@ namespace BL.CommonUI
         public void blCustomerLocDtlGet(params object[] Args) => Answer(Args);
 
         public void blGetAccountPartyList(params object[] Args) => Answer(Args);
-
-        public bool blSaveDataForPriceList(params object[] Args) => Answer<bool>(Args);
 
         public DataSet blGetCustomerLastVisitInfo(params object[] Args) => Answer<DataSet>(Args);
 
@@ -456,11 +450,7 @@ namespace BL.CommonUI
 
         public long blExpImpVendorLnkAddUpd(params object[] Args) => Answer<long>(Args);
 
-        public DataSet blGetLicDtl(params object[] Args) => Answer<DataSet>(Args);
-
         public DataSet blGetApprovedVendorList(params object[] Args) => Answer<DataSet>(Args);
-
-        public bool blSaveDataForPriceList(params object[] Args) => Answer<bool>(Args);
 
         public void blGetDiscPartyListByPostingAc(params object[] Args) => Answer(Args);
     }

@@ -8,8 +8,6 @@ namespace BL.GST
 {
     public class blReconcileGSTR2 : BL.Reports.blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
-
         public DataSet blGetInvoiceListDtl(params object[] Args) => Answer<DataSet>(Args);
 
         public DataSet blUpdateInvNoInGSTR2(params object[] Args) => Answer<DataSet>(Args);

@@ -105,11 +105,7 @@ namespace BL.Inventory
 
         public bool blProdAttrImportRowNew(params object[] Args) => Answer<bool>(Args);
 
-        public DataSet blAttrCategoryGetAll(params object[] Args) => Answer<DataSet>(Args);
-
         public void blProdAttrGetAll(params object[] Args) => Answer(Args);
-
-        public DataSet blGetCatgWiseAttr(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blProdCategory : BL.Main.blMaster
@@ -208,8 +204,6 @@ namespace BL.Inventory
         public SwilDataControls.DataSets.dsCategoryGroupLevel dsCategoryGroupLevel = new SwilDataControls.DataSets.dsCategoryGroupLevel();
 
         public bool blCatgGroupImport(params object[] Args) => Answer<bool>(Args);
-
-        public void blGetDataForList(params object[] Args) => Answer(Args);
     }
 
     public class blQualificationMaster : BL.Main.blMaster
@@ -245,8 +239,6 @@ namespace BL.Inventory
         public BrironexDataControls.DataSets.dsGeneric dsGenericList = new BrironexDataControls.DataSets.dsGeneric();
 
         public BrironexDataControls.DataSets.dsGeneric dsGeneric = new BrironexDataControls.DataSets.dsGeneric();
-
-        public void blGetAreaData(params object[] Args) => Answer(Args);
     }
 
     public class blGenericScheduleMaster : BL.Main.blMaster
@@ -341,8 +333,6 @@ namespace BL.Inventory
         public void blShrtSurpProdDtl(params object[] Args) => Answer(Args);
 
         public DataSet blGetExtraProduct(params object[] Args) => Answer<DataSet>(Args);
-
-        public void blSetReportData(params object[] Args) => Answer(Args);
     }
 
     public class blStkValuation : BL.blTran

@@ -29,11 +29,29 @@ namespace BL.Main
         public DataSet blValidDataSP(params object[] Args) => Answer<DataSet>(Args);
 
         public bool blQueryPinToMenu(params object[] Args) => Answer<bool>(Args);
+
+        public void blGetAccountData(params object[] Args) => Answer(Args);
+
+        public string blCheckDtlReferences(params object[] Args) => Answer<string>(Args);
+
+        public DataSet blGetCatgWiseAttr(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blAttrCategoryGetAll(params object[] Args) => Answer<DataSet>(Args);
+
+        public void blGetAreaData(params object[] Args) => Answer(Args);
+
+        public void blGetDataForList(params object[] Args) => Answer(Args);
     }
 
     public class blTran : BL.blTran
     {
         public decimal blGetCustPoints(params object[] Args) => Answer<decimal>(Args);
+
+        public decimal blCalculateBalanceAmount(params object[] Args) => Answer<decimal>(Args);
+
+        public DataSet blGetDueBillByNo(params object[] Args) => Answer<DataSet>(Args);
+
+        public void blSetReportData(params object[] Args) => Answer(Args);
     }
 
     public class blQueryDesigner : blMaster

@@ -53,17 +53,14 @@ namespace BL.Payroll
 
     public class blAdvanceDtl : BL.Reports.blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blPaySlips : BL.Reports.blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blSalaryRegEP : BL.Reports.blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blSalaryReg : BL.blBase

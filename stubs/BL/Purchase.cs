@@ -47,37 +47,26 @@ namespace BL.Purchase
     {
         public DataSet blGetAllPayHdr(params object[] Args) => Answer<DataSet>(Args);
 
-        public DataSet blGetDueBillByNo(params object[] Args) => Answer<DataSet>(Args);
-
-        public decimal blCalculateBalanceAmount(params object[] Args) => Answer<decimal>(Args);
-
         public decimal GetPayDueAmt(params object[] Args) => Answer<decimal>(Args);
     }
 
     public class blCreateRCMInvoice : BL.Reports.blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
-
         public void blPostRCMInvoice(params object[] Args) => Answer(Args);
     }
 
     public class blCreateBrkExpRtn : BL.Reports.blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blCreateTDSDebitNote : BL.Reports.blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
-
         public string blAddTDSCreditNote(params object[] Args) => Answer<string>(Args);
     }
 
     public class blPurchase : BL.Main.blTran
     {
         public decimal blCalculateMRP(params object[] Args) => Answer<decimal>(Args);
-
-        public decimal blGetChallanDueQty(params object[] Args) => Answer<decimal>(Args);
 
         public void blAlreadyPurchasedLotUpdate(params object[] Args) => Answer(Args);
 
@@ -95,8 +84,6 @@ namespace BL.Purchase
 
         public bool blUpdateSaleRate(params object[] Args) => Answer<bool>(Args);
 
-        public void blCalculateRate(params object[] Args) => Answer(Args);
-
         public DataSet blSaleRateUpdGetDtl(params object[] Args) => Answer<DataSet>(Args);
 
         public void blCalculateCostRate(params object[] Args) => Answer(Args);
@@ -111,8 +98,6 @@ namespace BL.Purchase
     public class blPurchaseCrDrNote : BL.Main.blTran
     {
         public DataSet blGetPurchInv(params object[] Args) => Answer<DataSet>(Args);
-
-        public void blSetReportData(params object[] Args) => Answer(Args);
 
         public void blSetSalesRtnData(params object[] Args) => Answer(Args);
 
@@ -171,7 +156,7 @@ namespace BL.Purchase
 
         public void blCalcSalary(params object[] Args) => Answer(Args);
 
-        public DataSet blGetAccomCharge(params object[] Args) => Answer<DataSet>(Args);
+        public new DataSet blGetAccomCharge(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blBranchTransferIn : blPurchase

@@ -11,17 +11,11 @@ namespace BL.Receivable
         public DataSet blAdjustRecieptDtlGet(params object[] Args) => Answer<DataSet>(Args);
 
         public bool blAdjustRecieptDtl(params object[] Args) => Answer<bool>(Args);
-
-        public decimal blCalculateBalanceAmount(params object[] Args) => Answer<decimal>(Args);
     }
 
     public class blReceiptEntry : BL.Main.blTran
     {
         public DataSet blGetAllRcptHdr(params object[] Args) => Answer<DataSet>(Args);
-
-        public DataSet blGetDueBillByNo(params object[] Args) => Answer<DataSet>(Args);
-
-        public decimal blCalculateBalanceAmount(params object[] Args) => Answer<decimal>(Args);
 
         public decimal GetRcptDueAmt(params object[] Args) => Answer<decimal>(Args);
     }
@@ -31,10 +25,6 @@ namespace BL.Receivable
         public SwilDataControls.DataSets.dsPendingBills dsPendingBillsList = new SwilDataControls.DataSets.dsPendingBills();
 
         public SwilDataControls.DataSets.dsPendingBills dsPendingBills = new SwilDataControls.DataSets.dsPendingBills();
-
-        public void blGetAccountData(params object[] Args) => Answer(Args);
-
-        public string blCheckDtlReferences(params object[] Args) => Answer<string>(Args);
     }
 
     public class blPendingPurBill : BL.Main.blMaster
@@ -42,10 +32,6 @@ namespace BL.Receivable
         public SwilDataControls.DataSets.dsPendingBills dsPendingBillsList = new SwilDataControls.DataSets.dsPendingBills();
 
         public SwilDataControls.DataSets.dsPendingBills dsPendingBills = new SwilDataControls.DataSets.dsPendingBills();
-
-        public void blGetAccountData(params object[] Args) => Answer(Args);
-
-        public string blCheckDtlReferences(params object[] Args) => Answer<string>(Args);
     }
 
     public class blChequeBook : BL.Main.blMaster
@@ -54,19 +40,9 @@ namespace BL.Receivable
 
         public SwilDataControls.DataSets.dsChequeBook dsChequeList = new SwilDataControls.DataSets.dsChequeBook();
 
-        public long blSaveData(ref string ErrorMessage) => Answer<long>(new object[] { ErrorMessage });
-
         public bool IsIssueMulti;
 
-        public SwilDataControls.DataSets.dsMessage blValidData(params object[] Args) => Answer<SwilDataControls.DataSets.dsMessage>(Args);
-
-        public void blGetData(params object[] Args) => Answer(Args);
-
         public void blGetChequeNoList(params object[] Args) => Answer(Args);
-
-        public bool blDeleteData(params object[] Args) => Answer<bool>(Args);
-
-        public string blCheckReferences(params object[] Args) => Answer<string>(Args);
     }
 
     public class blAutoAdjustOutstanding : BL.blBase

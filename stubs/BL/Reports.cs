@@ -63,31 +63,43 @@ namespace BL.Reports
         public DataSet blDetailSearch(params object[] Args) => Answer<DataSet>(Args);
 
         public void SetBHCRAttrColumn(params object[] Args) => Answer(Args);
-    }
 
-    public class blCustomerQuery : blReports
-    {
         public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetMonthDateWiseDtl(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetSaleCustomerDetailWise(params object[] Args) => Answer<DataSet>(Args);
 
         public DataSet blGetCustomerQryTrnDtl(params object[] Args) => Answer<DataSet>(Args);
 
         public DataSet blGetCustomerProdQryTrnDtl(params object[] Args) => Answer<DataSet>(Args);
 
+        public DataSet blGetVendorProdQryTrnDtl(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetVendorQryTrnDtl(params object[] Args) => Answer<DataSet>(Args);
+
+        public DataSet blGetPurchaseVendorDetailWise(params object[] Args) => Answer<DataSet>(Args);
+
+        public bool blClearOrder(params object[] Args) => Answer<bool>(Args);
+
+        public void blGenerateJSon(params object[] Args) => Answer(Args);
+
+        public string blValidateInvoice(params object[] Args) => Answer<string>(Args);
+
+        public void blGenerateBrironexJSon(params object[] Args) => Answer(Args);
+    }
+
+    public class blCustomerQuery : blReports
+    {
         public DataSet blGetAccQryDtl(params object[] Args) => Answer<DataSet>(Args);
 
         public DataSet blGetAccBalDtl(params object[] Args) => Answer<DataSet>(Args);
 
         public DataSet blGetWalkCustomerDtl(params object[] Args) => Answer<DataSet>(Args);
-
-        public DataSet blGetMonthDateWiseDtl(params object[] Args) => Answer<DataSet>(Args);
-
-        public DataSet blGetSaleCustomerDetailWise(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blProductQry : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
-
         public DataSet blProductQryInStock(params object[] Args) => Answer<DataSet>(Args);
 
         public DataSet blProductQryOutStock(params object[] Args) => Answer<DataSet>(Args);
@@ -99,69 +111,55 @@ namespace BL.Reports
 
     public class blInterestCalculation : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blAccGroupDtl : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blAccountBal : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blAccountOutstanding : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blAccountTransaction : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blAdjustment : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blBalanceSheet : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blBankReconciliationRpt : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blBankStatusRpt : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blBillWiseAccPosition : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blCashDenomination : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
-
         public DataSet blGetUserList(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blCheckListRptUserWiseDtl : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blChequesCleared : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blClosingStock : blReports
@@ -177,72 +175,50 @@ namespace BL.Reports
 
     public class blCollectionRpt : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blCollectSalesRtn : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blCostCenterReport : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blCurrentStockProfit : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blCustomerLedger : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blCustomerQueryDbl : blReports
     {
-        public DataSet blGetCustomerQryTrnDtl(params object[] Args) => Answer<DataSet>(Args);
-
-        public DataSet blGetCustomerProdQryTrnDtl(params object[] Args) => Answer<DataSet>(Args);
-
-        public DataSet blGetSaleCustomerDetailWise(params object[] Args) => Answer<DataSet>(Args);
-
-        public DataSet blGetPurchaseVendorDetailWise(params object[] Args) => Answer<DataSet>(Args);
-
-        public DataSet blGetVendorQryTrnDtl(params object[] Args) => Answer<DataSet>(Args);
-
-        public DataSet blGetVendorProdQryTrnDtl(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blCustomerWiseProfit : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blCustWiseProd : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blDailyPurchaseCheckList : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blDailySalesCheckList : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blDailyReport : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blDateWiseProfit : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blDayBook : blReports
@@ -258,62 +234,50 @@ namespace BL.Reports
 
     public class blDeletedProdHistory : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blErrorData : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blExcessStock : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blExpiryDtl : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blFormRegister : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blFormStockPositionGet : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blGetFastMovingItems : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blGetOutStandingDtl : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blGroupWiseSTK : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blGSTQuery : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blGSTSummary : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blNonSaleableInSTK : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blICICIStatement : blReports
@@ -322,41 +286,34 @@ namespace BL.Reports
 
     public class blIndentReceive : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blIndentReport : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blInterestCalc : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blInvoiceSummary : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
-
         public void blCreateLoadVoucher(params object[] Args) => Answer(Args);
     }
 
     public class blInvoiceWiseProfit : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blIssueExipryCard : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     /// <summary>No JioMoney payment is ever received here: whatever the database holds, the
     /// notifications are empty and no invoice has a payment reference.</summary>
     public class blJioMoneyNotification : blReports
     {
-        public DataSet blViewData(params object[] Args)
+        public new DataSet blViewData(params object[] Args)
         {
             Answer(Args);
             return new DataSet();
@@ -373,15 +330,11 @@ namespace BL.Reports
 
     public class blLedgerDisplayRpt : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
-
         public DataSet blAccLedgerDisplayDetail(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blLogRpt : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
-
         public DataSet blGetPrintTranLog(params object[] Args) => Answer<DataSet>(Args);
 
         public DataSet blGetPrintBarcodeLog(params object[] Args) => Answer<DataSet>(Args);
@@ -407,211 +360,164 @@ namespace BL.Reports
 
     public class blMargin : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blMasterPrintDetails : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blMinQtyBestVendorReorderDtl : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
-
         public DataSet blGetMaxSeqNo(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blMissingEntry : blReports
     {
         public DataSet blGetSeriesForMissingNo(params object[] Args) => Answer<DataSet>(Args);
-
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blMktGroupOutstandingRpt : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blMonthWiseProfit : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blNonMovingItems : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blNrExpiryGoodsPurchase : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blOrderVerification : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
-
-        public bool blClearOrder(params object[] Args) => Answer<bool>(Args);
     }
 
     public class blOrderVerificationVendor : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
-
-        public bool blClearOrder(params object[] Args) => Answer<bool>(Args);
     }
 
     public class blPartyProductHistory : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blPayable : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blPayableAgeing : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blPaymentCounterHistory : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blPaymentRpt : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blPDCDepositReport : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blPDCReport : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blPendingInvDtl : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blPriceList : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blProductDetail : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blProductDetails : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blProductPrintDetails : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blProductShowDetails : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blProductWiseABCAnalysis : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blProductWiseProfit : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blProductWisePurchase : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blProductWiseReport : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blProductWiseSales : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blProductWiseSTK : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blProductWiseStkTfr : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blProfitLoss : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blPurchaseChallanStatus : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blPurchaseCrDrNoteStatus : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blPurchaseDetailReport : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blPurchaseLedger : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blPurchaseOrderStatus : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blPurchaseReturnStatus : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blPurchaseTransaction : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blRateAndLockStock : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blRateNStockQuery : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
-
         public DataSet blRateRptLotDtlGet1(params object[] Args) => Answer<DataSet>(Args);
 
         public DataSet blRateRptLocDtlGet1(params object[] Args) => Answer<DataSet>(Args);
@@ -623,43 +529,34 @@ namespace BL.Reports
 
     public class blReceivable : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blReceivableAgeing : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blReferByPurchaseQuery : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blReferBySales : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blReorderIndentDtl : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blReorderOrderBookDtl : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blReorderPurOrdDtl : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blReorderReport : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
-
         public void blSetBestVendorOfProduct(params object[] Args) => Answer(Args);
 
         public string blGetLastPurchDtl(params object[] Args) => Answer<string>(Args);
@@ -667,59 +564,47 @@ namespace BL.Reports
 
     public class blReorderSalesOrdDtl : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blReturnStatusRpt : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blSalesAndStkStatement : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
-
         public DataSet blGetData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blSalesAndStkStatementSummary : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blSalesChallanStatus : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blSalesCrDrNoteStatus : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blSalesDetailReport : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blSalesOrderStatus : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blSalesRateUpd : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blSalesReturnStatus : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blSalesTransaction : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blScheduleGenericWiseReport : blReports
@@ -727,100 +612,78 @@ namespace BL.Reports
         public blScheduleGenericWiseReport(params object[] Args)
         {
         }
-
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
-
-        public void blGenerateJSon(params object[] Args) => Answer(Args);
     }
 
     public class blProductWiseDtl : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blScheduleReport : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blStatementBillRpt : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blStockAging : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blStockDetail : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blStockLedger : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blStockReceive : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blStockTransfer : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blTaxWiseSTK : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blTrading : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blTranQuery : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blTrialBal : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blUserCheckList : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blValidateGSTIN : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blVendorLedger : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blVendorWiseNearExpiry : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blVerifyVchr : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blTDSRpt : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blTCSRpt : blReports
@@ -828,8 +691,6 @@ namespace BL.Reports
         public blTCSRpt(params object[] Args)
         {
         }
-
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blUpdateEWayBills : blReports
@@ -841,18 +702,14 @@ namespace BL.Reports
 
     public class blReferByQuery : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blStockQry : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blUniqueIDQuery : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
-
         public DataSet blGetUniqueIDs(params object[] Args) => Answer<DataSet>(Args);
 
         public DataSet blGetUniqueIDDifference(params object[] Args) => Answer<DataSet>(Args);
@@ -862,42 +719,22 @@ namespace BL.Reports
 
     public class blVendorQuery : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
-
-        public DataSet blGetVendorQryTrnDtl(params object[] Args) => Answer<DataSet>(Args);
-
-        public DataSet blGetVendorProdQryTrnDtl(params object[] Args) => Answer<DataSet>(Args);
-
-        public DataSet blGetMonthDateWiseDtl(params object[] Args) => Answer<DataSet>(Args);
-
-        public DataSet blGetPurchaseVendorDetailWise(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blCreateTCSDebitNote : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
-
         public string blAddTCSDebitNote(params object[] Args) => Answer<string>(Args);
     }
 
     public class blCustomerPoints : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blEInvoice : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
-
         public DataSet blGetDataToUpload(params object[] Args) => Answer<DataSet>(Args);
 
-        public string blValidateInvoice(params object[] Args) => Answer<string>(Args);
-
-        public void blGenerateJSon(params object[] Args) => Answer(Args);
-
         public string blGeneratePWCJSon(params object[] Args) => Answer<string>(Args);
-
-        public void blGenerateBrironexJSon(params object[] Args) => Answer(Args);
 
         public BrironexDataControls.DataSets.dsMessage blAutoUploadJSon(params object[] Args) => Answer<BrironexDataControls.DataSets.dsMessage>(Args);
 
@@ -936,14 +773,6 @@ namespace BL.Reports
 
     public class blEWayBill : blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
-
-        public string blValidateInvoice(params object[] Args) => Answer<string>(Args);
-
-        public void blGenerateJSon(params object[] Args) => Answer(Args);
-
-        public void blGenerateBrironexJSon(params object[] Args) => Answer(Args);
-
         public void blGenerateJSonSuperTax(string Path, DataSet DsEWayBills, ref string ErrorMessage) => Answer(new object[] { Path, DsEWayBills, ErrorMessage });
 
         public BrironexDataControls.DataSets.dsMessage blGenerateJSonCMS(params object[] Args) => Answer<BrironexDataControls.DataSets.dsMessage>(Args);

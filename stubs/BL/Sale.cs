@@ -77,13 +77,9 @@ namespace BL.Sale
 
         public bool blCustAttrImportRowNew(params object[] Args) => Answer<bool>(Args);
 
-        public DataSet blAttrCategoryGetAll(params object[] Args) => Answer<DataSet>(Args);
-
         public void blCustAttrDtlGetAll(params object[] Args) => Answer(Args);
 
         public void blCustAttrGetAll(params object[] Args) => Answer(Args);
-
-        public DataSet blGetCatgWiseAttr(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blSalesPromotion : BL.Main.blMaster
@@ -127,8 +123,6 @@ namespace BL.Sale
 
         public void blSetValidateRef(params object[] Args) => Answer(Args);
 
-        public void blSetLRData(params object[] Args) => Answer(Args);
-
         public DataSet blGetLRNoList(params object[] Args) => Answer<DataSet>(Args);
 
         public bool blSalesInvImport(params object[] Args) => Answer<bool>(Args);
@@ -145,13 +139,10 @@ namespace BL.Sale
 
     public class blChequeDishonoured : BL.blTran
     {
-        public SwilDataControls.DataSets.dsPurchase dsInvoice = new SwilDataControls.DataSets.dsPurchase();
     }
 
     public class blCounterSales : blSalesInvoice
     {
-        public void blGetData(params object[] Args) => Answer(Args);
-
         public void blRepostData(params object[] Args) => Answer(Args);
     }
 

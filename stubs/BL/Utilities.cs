@@ -58,7 +58,6 @@ namespace BL.Utilities
 
     public class blImportTransRpt : BL.Reports.blReports
     {
-        public DataSet blViewData(params object[] Args) => Answer<DataSet>(Args);
     }
 
     public class blPharamarackGSK : BL.blBase
