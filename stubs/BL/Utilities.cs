@@ -443,41 +443,9 @@ namespace BL.Utilities
         public DataSet blGetCompanyDetail(params object[] Args) => Answer<DataSet>(Args);
     }
 
-    public class blSwilUnifyLog : BL.blBase
+    /// <summary>The log of the unify integration: the same members as blLog.</summary>
+    public class blSwilUnifyLog : blLog
     {
-        public void blSetPrintBarcodeLog(params object[] Args) => Answer(Args);
-
-        public bool blDeleteTranLog(params object[] Args) => Answer<bool>(Args);
-
-        public bool blDeletePrintTranLog(params object[] Args) => Answer<bool>(Args);
-
-        public bool blDeletePrintBarcodeLog(params object[] Args) => Answer<bool>(Args);
-
-        public bool blDeleteMasterLog(params object[] Args) => Answer<bool>(Args);
-
-        public DataSet blGetTranLog(params object[] Args) => Answer<DataSet>(Args);
-
-        public DataSet blGetPrintTranLog(params object[] Args) => Answer<DataSet>(Args);
-
-        public DataSet blGetPrintBarcodeLog(params object[] Args) => Answer<DataSet>(Args);
-
-        public DataSet blGetMasterLog(params object[] Args) => Answer<DataSet>(Args);
-
-        public DataSet blGetEmpImpXMLLog(params object[] Args) => Answer<DataSet>(Args);
-
-        public DataSet blGetImpXMLLog(params object[] Args) => Answer<DataSet>(Args);
-
-        public DataSet blGetExportedXMLLog(params object[] Args) => Answer<DataSet>(Args);
-
-        public void blCancelExportedXML(params object[] Args) => Answer(Args);
-
-        public DataSet blGetImportXML(params object[] Args) => Answer<DataSet>(Args);
-
-        public void blSetProcessed(params object[] Args) => Answer(Args);
-
-        public DataSet blGetMasterLogByID(params object[] Args) => Answer<DataSet>(Args);
-
-        public void blSetAppLocData(params object[] Args) => Answer(Args);
     }
 
     public class blSyncLMSData : BL.blBase
