@@ -707,7 +707,7 @@ namespace wsTrekkerWinServices
 
         public string SetPrintFormatFileName(string TransactionName, Int64 SeriesID, ref bool IsDotMatrix, ref Int16 NoOfCopies, ref Int16 PageLength)
         {
-            return SetPrintFormatFileName(TransactionName, SeriesID, ref IsDotMatrix, ref NoOfCopies, ref PageLength);
+            return objblTran.SetPrintFormatFileName(TransactionName, SeriesID, ref IsDotMatrix, ref NoOfCopies, ref PageLength);
         }
 
         public dsMessage wsSetOrderData(DataTable dtOrder, bool UseOrderBatchColor)

@@ -76,6 +76,19 @@ namespace wsTrekkerWinServices.Tests
         }
 
         [Fact]
+        public void ThePrintFormatIsTheBusinessObjectsAnswer()
+        {
+            Store("blSalesInvoice.SetPrintFormatFileName", "Format", new[] { "FileName" }, new object[] { "Invoice.rpt" });
+            bool IsDotMatrix = false;
+            short NoOfCopies = 1, PageLength = 60;
+
+            string FileName = new wsTran("SINV").SetPrintFormatFileName("SINV", 3, ref IsDotMatrix, ref NoOfCopies, ref PageLength);
+
+            Assert.Equal("Invoice.rpt", FileName);
+            Assert.Equal("blSalesInvoice.SetPrintFormatFileName(SINV, 3, False, 1, 60)", LastCall);
+        }
+
+        [Fact]
         public void NoBarcodeKeyIsMade()
         {
             Store("blSalesInvoice.blBarcodePassword", "Key", new[] { "Key" }, new object[] { "K-1234" });

@@ -336,5 +336,7 @@ namespace BL
         public string blGetDocumentLink(params object[] Args) => Answer<string>(Args);
 
         public decimal blGetChallanDueQty(params object[] Args) => Answer<decimal>(Args);
+
+        public string SetPrintFormatFileName(string TransactionName, long SeriesID, ref bool IsDotMatrix, ref short NoOfCopies, ref short PageLength) => Answer<string>(new object[] { TransactionName, SeriesID, IsDotMatrix, NoOfCopies, PageLength });
     }
 }
