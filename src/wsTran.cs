@@ -1210,9 +1210,9 @@ namespace wsTrekkerWinServices
                                     drForAdd["Remarks"] = SwilConvert.ToString(drItem["Remarks"]);
                                 }
 
-                                if (ds.Tables[1].Columns.Contains("OrderStaus"))
+                                if (ds.Tables[1].Columns.Contains("OrderStatus"))
                                 {
-                                    drForAdd["OrderStatus"] = (char)drItem["OrderStatus"];
+                                    drForAdd["OrderStatus"] = SwilConvert.ToChar(drItem["OrderStatus"]);
                                     drForAdd["FKPartyID"] = SwilConvert.ToInt64(drItem["FKCustomerID"]);
                                     drForAdd["FKMfgGroupID"] = SwilConvert.ToInt64(drItem["FKVendorID"]);
                                 }

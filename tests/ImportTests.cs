@@ -61,6 +61,19 @@ namespace wsTrekkerWinServices.Tests
         }
 
         [Fact]
+        public void EachOrderedItemKeepsItsStatusCustomerAndVendor()
+        {
+            wsTran Tran = new wsTran("SORD");
+
+            Import(Tran, "SORD", Order("", "<OrderStatus>P</OrderStatus><FKCustomerID>55</FKCustomerID><FKVendorID>66</FKVendorID>",
+                                           "<OrderStatus>C</OrderStatus><FKCustomerID>56</FKCustomerID><FKVendorID>67</FKVendorID>"), out long EntryNo, out long FKID);
+
+            Assert.Equal(new[] { 'P', 'C' }, new[] { Tran.dsInvoice.Detail[0].OrderStatus, Tran.dsInvoice.Detail[1].OrderStatus });
+            Assert.Equal(new[] { 55L, 56L }, new[] { Tran.dsInvoice.Detail[0].FKPartyID, Tran.dsInvoice.Detail[1].FKPartyID });
+            Assert.Equal(new[] { 66L, 67L }, new[] { Tran.dsInvoice.Detail[0].FKMfgGroupID, Tran.dsInvoice.Detail[1].FKMfgGroupID });
+        }
+
+        [Fact]
         public void ASeriesThatIsNotListedIsRefused()
         {
             string Xml = Order("").Replace("<Series>SO</Series>", "<Series>XX</Series>");

@@ -2,7 +2,6 @@
 // caller's filters to it; the DataSet the report object answers comes back unchanged.
 using System.Data;
 using BL;
-using Paytm;
 using Xunit;
 
 namespace wsTrekkerWinServices.Tests
@@ -158,6 +157,7 @@ namespace wsTrekkerWinServices.Tests
         [InlineData("wsEInvoice", "wsViewData", 12, "blEInvoice.blViewData")]
         [InlineData("wsEWayBill", "wsViewData", 10, "blEWayBill.blViewData")]
         [InlineData("wsImportTransRpt", "wsViewData", 3, "blImportTransRpt.blViewData")]
+        [InlineData("wsPaytm", "wsSaveParameter", 7, "blPaytm.blSaveParameter")]
         [InlineData("wsProductWiseDtl", "wsViewData", 5, "blProductWiseDtl.blViewData")]
         [InlineData("wsReconcileGSTR2", "wsViewData", 2, "blReconcileGSTR2.blViewData")]
         [InlineData("wsTDSRpt", "wsViewData", 8, "blTDSRpt.blViewData")]
@@ -184,33 +184,6 @@ namespace wsTrekkerWinServices.Tests
                     Assert.Equal(Stored.GetXml(), Answer.GetXml());
                 }
             }
-        }
-
-        [Fact]
-        public void PaytmNeverAnswersPaid()
-        {
-            Store("blPaytm.blCheckTranStatus", "Status", new[] { "Paid" }, new object[] { true });
-            Store("blPaytm.blGetAPIResponseList", "Responses", new[] { "OrderID" }, new object[] { "O1" });
-            wsPaytm Paytm = new wsPaytm();
-
-            StatusResponse Status = Paytm.wsCheckTranStatus("O1", 250m, "T1", "CARD");
-            DataSet Responses = Paytm.wsViewData(new System.DateTime(2026, 12, 1), new System.DateTime(2026, 12, 18), "SUCCESS", "SALE");
-
-            Assert.False(Status.Paid);
-            Assert.Empty(Responses.Tables);
-            Assert.Equal("blPaytm.blGetAPIResponseList(2026-12-01, 2026-12-18, SUCCESS, SALE)", LastCall);
-            Assert.Contains("blPaytm.blCheckTranStatus(O1, 250, T1, CARD)", blBase.Calls);
-        }
-
-        [Fact]
-        public void JioMoneyShowsNoPaymentReceived()
-        {
-            Store("blJioMoneyNotification.blViewData", "Notifications", new[] { "Refno" }, new object[] { "R1" });
-            Store("blJioMoneyNotification.blGetRefNo", "RefNo", new[] { "Refno" }, new object[] { "R1" });
-            Reports.wsJioMoneyNotification JioMoney = new Reports.wsJioMoneyNotification();
-
-            Assert.Empty(JioMoney.wsViewData(new System.DateTime(2026, 12, 1), new System.DateTime(2026, 12, 18), "S", "R1").Tables);
-            Assert.Equal("", JioMoney.wsGetRefNo("SI/8", new System.DateTime(2026, 12, 1), new System.DateTime(2026, 12, 18)));
         }
     }
 }

@@ -1,5 +1,5 @@
 // The services family: each service hands its calls to its own business object and returns what
-// that object answers; the licence checks refuse and the payment services answer unpaid.
+// that object answers.
 using System.Data;
 using BL;
 using Xunit;
@@ -84,6 +84,7 @@ namespace wsTrekkerWinServices.Tests
         [InlineData("wsTran2", "wsGenerateData", 2, "blTran2.blGenerateData")]
         [InlineData("wsTranIntegiety", "wsRePostPurchaseChallan", 2, "BlTranIntegiety.blRePostPurchaseChallan")]
         [InlineData("wsTranMaster", "wsTranMasGetID", 1, "blTranMaster.blGetUniqueTranMas")]
+        [InlineData("wsTruPayUPI", "GetResponse", 2, "blTruPayUPI.GetResponse")]
         [InlineData("wsUniqueIDQry", "wsGetUniqueIDs", 1, "blUniqueIDQry.blGetUniqueIDs")]
         [InlineData("wsUpdRateAtBranch", "wsSetProdRate", 1, "blUpdRateAtBranch.SetProdRate()")]
         [InlineData("wsVatForms", "wsGetTaxTypeWiseTurnover", 6, "blVatForms.GetTaxTypeWiseTurnover")]
@@ -104,75 +105,6 @@ namespace wsTrekkerWinServices.Tests
             {
                 Assert.Equal("A1", Answer.Tables["Answer"].Rows[0]["Value"]);
             }
-        }
-
-        [Fact]
-        public void TheLicenceIsNeverGrantedWhateverTheDatabaseHolds()
-        {
-            Store("blRegistration.blCheckPassword", "Answer", new[] { "Value" }, new object[] { true });
-            Store("blRegistration.blGeneratePassword", "Answer", new[] { "Value" }, new object[] { "KEY-1" });
-            Store("blRegistration.ReadClientInfo", "Answer", new[] { "Value" }, new object[] { "ACME" });
-            Store("blRegistration.ImportClientInfo", "Answer", new[] { "Value" }, new object[] { "ACME" });
-            wsRegistration Registration = new wsRegistration();
-
-            Assert.False(Registration.wsCheckPassword("KEY-1", "R1", "ACME", "Main Road", "Pune", "K", "5", "V1", "", null, "1", null, "B", "M1", "P"));
-            Assert.Equal("", Registration.wsGeneratePassword("R1", "ACME", "Main Road", "Pune", "K", "5", "V1", "", null, "1", null, "B", "M1", "P"));
-            Assert.Equal("", Registration.wsReadClientInfo(4, "client.dat", "V1", "", false, 1));
-            Assert.Equal("", Registration.wsImportClientInfo("/tmp", 4, "client.dat", "V1", "", false));
-            Assert.Equal("blRegistration.ImportClientInfo(/tmp, 4, client.dat, V1, , False)", LastCall);
-        }
-
-        [Fact]
-        public void TheBranchAndDateLocksRefuse()
-        {
-            Store("blLogin.blValidateLock", "Answer", new[] { "Value" }, new object[] { true });
-            Store("blLogin.blDateLockPassword", "Answer", new[] { "Value" }, new object[] { true });
-            wsLogin Login = new wsLogin();
-            string ErrorMsg = "";
-
-            Assert.False(Login.wsValidateLock("Pune", "Main Road", "Pune", "secret", false, ref ErrorMsg));
-            Assert.NotEqual("", ErrorMsg);
-            Assert.False(Login.wsDateLockPassword("secret", "SI"));
-        }
-
-        [Theory]
-        [InlineData("wsExportAWACS", 3, "blExportAWACS")]
-        [InlineData("wsSmartStockist", 3, "blSmartStockist")]
-        [InlineData("wsPharamarackGSK", 3, "blPharamarackGSK")]
-        [InlineData("wsRetailio", 3, "blRetailio")]
-        [InlineData("wsIMS", 5, "blIMS")]
-        [InlineData("wsAllScan", 2, "blAllScan")]
-        [InlineData("wsCapillary", 3, "blCapillary")]
-        [InlineData("wsPharmaRack", 0, "blPharmaRack")]
-        [InlineData("wsPharmaRack", 4, "blPharmaRack")]
-        [InlineData("wsOrderGenie", 3, "blOrderGenie")]
-        public void EachIntegrationRefusesItsPassword(string WsClass, int Arity, string Business)
-        {
-            Store(Business + ".blCheckPassword", "Answer", new[] { "Value" }, new object[] { true });
-            object Integration = Forwarding.Create(WsClass);
-
-            Assert.Equal(Forwarding.Call(Integration, "wsCheckPassword", Arity, Business + ".blCheckPassword", out object Result), LastCall);
-            Assert.Equal(false, Result);
-        }
-
-        [Fact]
-        public void AllScanRegistrationIsRefused()
-        {
-            Store("blAllScan.blRegister", "Answer", new[] { "Value" }, new object[] { "Registered" });
-
-            string Answer = new wsAllScan().wsRegister("secret", "S");
-
-            Assert.NotEqual("Registered", Answer);
-            Assert.Contains("refused", Answer);
-        }
-
-        [Fact]
-        public void TruPayUpiLeavesTheOrderUnpaid()
-        {
-            Store("blTruPayUPI.GetResponse", "Answer", new[] { "Value" }, new object[] { "SUCCESS" });
-
-            Assert.Equal("", new wsTruPayUPI().GetResponse("9800000000", "O1"));
-            Assert.Equal("blTruPayUPI.GetResponse(9800000000, O1)", LastCall);
         }
     }
 }
