@@ -38,7 +38,7 @@ namespace wsTrekkerWinServices.Tests
             MethodInfo Info = Method(Ws, Name, Arity);
             object[] Values = Info.GetParameters().Select((p, i) => Value(p.ParameterType, i + 1)).ToArray();
             Result = Info.Invoke(Ws, Values);
-            return Member.Contains("(") ? Member : Member + "(" + string.Join(", ", Values.Select(Format)) + ")";
+            return Member.Contains("(") ? Member : Member + "(" + string.Join(", ", Values.Select(blBase.Format)) + ")";
         }
 
         /// <summary>Every dataset the ws object exposes is one of its business objects' own.</summary>
@@ -91,23 +91,6 @@ namespace wsTrekkerWinServices.Tests
             }
             if (Type.IsArray) return Array.CreateInstance(Type.GetElementType(), 0);
             return null;
-        }
-
-        private static string Format(object Arg)
-        {
-            switch (Arg)
-            {
-                case null:
-                    return "null";
-                case DateTime Date:
-                    return Date.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
-                case DataSet Set:
-                    return Set.DataSetName;
-                case DataTable Table:
-                    return Table.TableName;
-                default:
-                    return Convert.ToString(Arg, CultureInfo.InvariantCulture);
-            }
         }
     }
 }

@@ -74,7 +74,8 @@ namespace BL
             return (T)(Target.IsEnum ? Enum.ToObject(Target, Cell) : Convert.ChangeType(Cell, Target, CultureInfo.InvariantCulture));
         }
 
-        private static string Format(object Arg)
+        /// <summary>How a value is written into Calls.</summary>
+        public static string Format(object Arg)
         {
             switch (Arg)
             {
