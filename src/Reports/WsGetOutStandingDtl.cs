@@ -18,9 +18,9 @@ namespace wsTrekkerWinServices.Reports
          bool AutoAdjust, DataTable strFilterParty, DataTable strFilterSeries,long FKAccID, long FKPartyID,
         int CrNote, int AsOn)
         {           
-            return objblGetOutStandingDtl.blViewData(ToDate, AccFilter, "S", RptType,ColName, OrderColumn, IncCrNote,
+            return objblGetOutStandingDtl.blViewData(ToDate, AccFilter, FlagSalePurchase, RptType,ColName, OrderColumn, IncCrNote,
              IsAsOn, LocationID, ShowCrNote, ReferByBasisOf, OverDueByNDays, strFilterReferBy, AutoAdjust,
-             strFilterParty, strFilterSeries, 0, 0, CrNote, AsOn);
+             strFilterParty, strFilterSeries, FKAccID, FKPartyID, CrNote, AsOn);
         }
     }
 }
