@@ -1320,7 +1320,7 @@ namespace wsTrekkerWinServices
         /// </summary>
         public DataSet blGetVATInputTaxMonthly(DateTime DateFrom, DateTime DateUpto, string TinFlag, Int64 FKLocationID, string TaxTypeStr, DataTable LocationFilter)
         {
-            return objVatForms.blGetVATInputTaxMonthly(DateFrom, DateUpto, TaxTypeStr, FKLocationID, TaxTypeStr, LocationFilter);
+            return objVatForms.blGetVATInputTaxMonthly(DateFrom, DateUpto, TinFlag, FKLocationID, TaxTypeStr, LocationFilter);
         }
         
         /// <summary>
@@ -1329,7 +1329,7 @@ namespace wsTrekkerWinServices
         /// </summary>
         public DataSet blGetVATInputTaxYearly(DateTime DateFrom, DateTime DateUpto, string TinFlag, Int64 FKLocationID, string TaxTypeStr, DataTable LocationFilter)
         {
-            return objVatForms.blGetVATInputTaxYearly(DateFrom, DateUpto, TaxTypeStr, FKLocationID, TaxTypeStr, LocationFilter);
+            return objVatForms.blGetVATInputTaxYearly(DateFrom, DateUpto, TinFlag, FKLocationID, TaxTypeStr, LocationFilter);
         }
         
         /// <summary>
@@ -1338,7 +1338,7 @@ namespace wsTrekkerWinServices
         /// </summary>
         public DataSet blGetVATOutputTaxMonthly(DateTime DateFrom, DateTime DateUpto, string TinFlag, Int64 FKLocationID, string TaxTypeStr, DataTable LocationFilter)
         {
-            return objVatForms.blGetVATOutputTaxMonthly(DateFrom, DateUpto, TaxTypeStr, FKLocationID, TaxTypeStr, LocationFilter);
+            return objVatForms.blGetVATOutputTaxMonthly(DateFrom, DateUpto, TinFlag, FKLocationID, TaxTypeStr, LocationFilter);
         }
         
         /// <summary>
@@ -1347,7 +1347,7 @@ namespace wsTrekkerWinServices
         /// </summary>
         public DataSet blGetVATOutputTaxYearly(DateTime DateFrom, DateTime DateUpto, string TinFlag, Int64 FKLocationID, string TaxTypeStr, DataTable LocationFilter)
         {
-            return objVatForms.blGetVATOutputTaxYearly(DateFrom, DateUpto, TaxTypeStr, FKLocationID, TaxTypeStr, LocationFilter);
+            return objVatForms.blGetVATOutputTaxYearly(DateFrom, DateUpto, TinFlag, FKLocationID, TaxTypeStr, LocationFilter);
         }
         
         /// <summary>
