@@ -5,6 +5,7 @@ namespace wsTrekkerWinServices
         public wsBranchTransferOut()
         {
             var objSINV = new BL.Sale.blBranchTransferOut();
+            objSalesInvoice = objSINV;
             wsSetSalesInvProperties(objSINV);
         }
     }

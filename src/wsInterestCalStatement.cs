@@ -28,7 +28,7 @@ namespace wsTrekkerWinServices
         /// <returns></returns>
         public System.Data.DataSet wsIntCalList()
         {
-            objTran = new BL.Account.blInterestCalStatement();
+            if (objTran == null) objTran = new BL.Account.blInterestCalStatement();
             return objTran.blIntCalList();
         }
 

@@ -7,6 +7,7 @@ namespace wsTrekkerWinServices
         public wsSampleDistributionOut() : base()
         {
             blSampleDistributionOut objSO = new blSampleDistributionOut();
+            objSalesInvoice = objSO;
             wsSetSalesInvProperties(objSO);
         }
     }

@@ -1,5 +1,6 @@
 // The transactions family: each ws class binds its own business object into the inherited
 // transaction calls and hands its own calls to it.
+using System.Reflection;
 using BL;
 using Xunit;
 
@@ -15,7 +16,7 @@ namespace wsTrekkerWinServices.Tests
         [InlineData("wsBranchTransferInChallan", null, 0, "blBranchTransferInChallan")]
         [InlineData("wsBranchTransferOrderIn", null, 0, "blBranchTransferOrderIn")]
         [InlineData("wsBranchTransferOrderOut", null, 0, "blBranchTransferOrderOut")]
-        [InlineData("wsBranchTransferOut", null, 0, "blBranchTransferOut")]
+        [InlineData("wsBranchTransferOut", "wsSalesInvGetModifiedList", 0, "blBranchTransferOut.blSalesInvGetModifiedList")]
         [InlineData("wsBranchTransferOutChallan", null, 0, "blBranchTransferOutChallan")]
         [InlineData("wsBranchTransferReturnIn", null, 0, "blBranchTransferReturnIn")]
         [InlineData("wsBranchTransferReturnOut", null, 0, "blBranchTransferReturnOut")]
@@ -72,7 +73,7 @@ namespace wsTrekkerWinServices.Tests
         [InlineData("wsSalesReplacement", null, 0, "blSalesReplacement")]
         [InlineData("wsSalesReturn", null, 0, "blSalesReturn")]
         [InlineData("wsSampleDistributionIn", null, 0, "blSampleDistributionIn")]
-        [InlineData("wsSampleDistributionOut", null, 0, "blSampleDistributionOut")]
+        [InlineData("wsSampleDistributionOut", "wsSalesInvGetModifiedList", 0, "blSampleDistributionOut.blSalesInvGetModifiedList")]
         [InlineData("wsReconcileCurStock", "wsShrtSurpProdDtl", 5, "blReconcileCurStock.blShrtSurpProdDtl")]
         [InlineData("wsStandingOrder", null, 0, "blStandingOrder")]
         [InlineData("wsStkTransfer", "wsSTValidateStock", 2, "blStkTransfer.blSTValidateStock")]
@@ -95,6 +96,19 @@ namespace wsTrekkerWinServices.Tests
             {
                 Assert.Equal(Forwarding.Call(Tran, Method, Arity, Expected), LastCall);
             }
+        }
+
+        [Fact]
+        public void TheInterestStatementListLeavesTheSaveOnTheBoundStatement()
+        {
+            wsInterestCalStatement Statement = new wsInterestCalStatement("Tag", "INTC");
+            string ErrMsg = "";
+
+            Statement.wsIntCalList();
+            Statement.SaveData(ref ErrMsg);
+
+            Assert.Equal("blInterestCalStatement.blSaveData(False, )", LastCall);
+            Assert.Same(Statement.objblTran, typeof(wsInterestCalStatement).GetField("objTran", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Statement));
         }
     }
 }

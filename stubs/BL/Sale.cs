@@ -185,7 +185,7 @@ namespace BL.Sale
     {
     }
 
-    public class blBranchTransferOut : blSales
+    public class blBranchTransferOut : blSalesInvoice
     {
     }
 
@@ -201,7 +201,7 @@ namespace BL.Sale
     {
     }
 
-    public class blSampleDistributionOut : blSales
+    public class blSampleDistributionOut : blSalesInvoice
     {
     }
 
