@@ -19,9 +19,8 @@ namespace wsTrekkerWinServices
             dsState = objState.dsState;
             objblBase = objblMaster = objState;
             UniqueColumn = objState.UniqueColumn;
-            // Unlike most of the sibling masters, dsMain is set to the list dataset here, not the
-            // detail one.
-            dsMain = objState.dsStateList;
+            // Like the sibling masters, dsMain is set to the detail dataset, not the list one.
+            dsMain = objState.dsState;
         }
     }
 }

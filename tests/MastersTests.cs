@@ -97,6 +97,7 @@ namespace wsTrekkerWinServices.Tests
             Assert.Equal(Business + ".blGetData(Ko, 10)", LastCall);
             Assert.Same(Master.objblMaster, Master.objblBase);
             Forwarding.AssertOwnDataSets(Master);
+            Assert.DoesNotContain(Master.GetType().GetFields(), f => Master.dsMain != null && f.Name.EndsWith("List") && f.GetValue(Master) == Master.dsMain);
             if (Method != null)
             {
                 Assert.Equal(Forwarding.Call(Master, Method, Arity, Expected), LastCall);
