@@ -1106,7 +1106,10 @@ namespace wsTrekkerWinServices
                                 drTran.PartyAlias = SwilConvert.ToString(ds.Tables[0].Rows[0]["PartyAlias"]);
                             }
 
-                            drTran.EntryDate = SwilConvert.ToDateTime(ds.Tables[0].Rows[0]["EntryDate"]);
+                            if (ds.Tables[0].Columns.Contains("EntryDate"))
+                            {
+                                drTran.EntryDate = SwilConvert.ToDateTime(ds.Tables[0].Rows[0]["EntryDate"]);
+                            }
                             drTran.FKUserID = SwilConvert.ToInt64(ds.Tables[0].Rows[0]["FKUserID"]);
                             drTran.Remarks = SwilConvert.ToString(ds.Tables[0].Rows[0]["Remarks"]);
 
@@ -1406,6 +1409,7 @@ namespace wsTrekkerWinServices
                         {
                             NetAmt = dsInvoice.Transaction[0].NetAmt;
                             FKID = objblTran.blSaveData(true, false, ref SaveMsg);
+                            Msg = SaveMsg;
                             FKSeriesID = SeriesID;
                             EntryNo = dsInvoice.Transaction[0].EntryNo;
                         }
