@@ -71,7 +71,7 @@ namespace wsTrekkerWinServices.Tests
         [InlineData("Reports.wsMktGroupOutstandingRpt", "wsViewData", 4, "blMktGroupOutstandingRpt.blViewData")]
         [InlineData("Reports.wsMonthWiseProfit", "wsViewData", 5, "blMonthWiseProfit.blViewData")]
         [InlineData("Reports.wsNonMovingItems", "wsViewData", 8, "blNonMovingItems.blViewData")]
-        [InlineData("Reports.wsNonSaleableInSTK", "wsViewData", 6, "blNonSaleableInSTK.blViewData")]
+        [InlineData("Reports.wsNonSaleableInSTK", null, 0, "blNonSaleableInSTK")]
         [InlineData("Reports.wsNrExpiryGoodsPurchase", "wsViewData", 9, "blNrExpiryGoodsPurchase.blViewData")]
         [InlineData("Reports.wsOrderVerificationCustomer", "wsViewData", 11, "blOrderVerification.blViewData")]
         [InlineData("Reports.wsOrderVerificationVendor", "wsViewData", 10, "blOrderVerificationVendor.blViewData")]

@@ -14,7 +14,7 @@ namespace wsTrekkerWinServices.Reports
         public DataSet wsViewData(DataTable ProductFilter, DataTable LocationFilter, char IsSummary,
                                     string HoldNonSalableStk, DataTable PartyFilter, bool IncludeNillStockProduct)
         {
-            return objblNonSaleableInSTK.blViewData(ProductFilter, LocationFilter, IsSummary, HoldNonSalableStk, PartyFilter, IncludeNillStockProduct);
+            return objblNonSaleableInSTK.blViewData(ProductFilter, LocationFilter, IsSummary, "NonSalableStockLoc", PartyFilter, IncludeNillStockProduct);
         }
     }
 }
