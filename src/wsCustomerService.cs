@@ -15,7 +15,7 @@ namespace wsTrekkerWinServices
             dsParty = objCustomer.dsParty;
             dsMain = objCustomer.dsParty;
             this.UniqueColumn = objCustomer.UniqueColumn;
-            objblBase = (BL.blBase)objCustomer;
+            objblBase = objCustomer;
         }
 
         public DataSet wsGetAllCustomer()

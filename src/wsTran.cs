@@ -1398,7 +1398,7 @@ namespace wsTrekkerWinServices
                             dsInvoice.Tables["ImageDtl"].Rows.Add(lr);
                         }
 
-                        ((DataSet)dsInvoice).AcceptChanges();
+                        dsInvoice.AcceptChanges();
                         objblTran.blCalculateExpression((DataSet)dsInvoice, (char)objblTran.TranType);
                         objblTran.blSetTotalForGrid();
 
@@ -1438,7 +1438,7 @@ namespace wsTrekkerWinServices
                 }
 
                 ds.Clear();
-                ds.Merge((DataSet)dsMessage);
+                ds.Merge(dsMessage);
 
                 Dispose();
                 if (TranAlias.ToUpper().Equals("RCPT"))
@@ -1505,9 +1505,9 @@ namespace wsTrekkerWinServices
                 objblTran.blSetDiscount(drForAdd, false, true);
                 objblTran.blApplyProductPromotion(drForAdd, true, true, true, false);
 
-                if ((decimal)Disc > 0)
+                if (Disc > 0)
                 {
-                    drForAdd["TradeDisc"] = (decimal)Disc;
+                    drForAdd["TradeDisc"] = Disc;
                     drForAdd["DiscDtl"] = SwilConvert.ToString(drForAdd["DiscDtl"]) == "" ? "ID" + SwilConvert.ToString("0".PadRight(20, ' ') + "~ID") : SwilConvert.ToString(drForAdd["DiscDtl"]) + "TDM";
                 }
 

@@ -14,11 +14,11 @@ namespace wsTrekkerWinServices
             dsPartyList = objVendor.dsPartyList;
             dsParty = objVendor.dsParty;
             UniqueColumn = objVendor.UniqueColumn;
-            objblBase = (BL.blBase)objVendor;
+            objblBase = objVendor;
         }
         public System.Data.DataSet wsGetAllVendor()
         {
-            return (System.Data.DataSet)objVendor.blGetAllVendor();
+            return objVendor.blGetAllVendor();
         }
         public long wsSetAdUpVendorExl(System.Data.DataSet dsExportVendor)
         {
@@ -34,13 +34,11 @@ namespace wsTrekkerWinServices
         }
         public System.Data.DataSet wsGetAllVendorExl(string VendorFilter)
         {
-            DataSet dsVendor = objVendor.blGetAllVendorExl(VendorFilter);
-            return dsVendor;
+            return objVendor.blGetAllVendorExl(VendorFilter);
         }
         public System.Data.DataSet wsGetAllVendorExlID(long PKID)
         {
-            DataSet dsVendor = objVendor.blGetAllVendorExlID(PKID);
-            return dsVendor;
+            return objVendor.blGetAllVendorExlID(PKID);
         }
         public System.Data.DataSet wsVendorProduct(long FKVendorID)
         {
