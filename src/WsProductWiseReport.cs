@@ -8,11 +8,11 @@ namespace wsTrekkerWinServices
 {
     class wsProductWiseReport : wsReports
     {
-        BL.Reports.blProductWiseReport blProductWiseReport;
+        BL.Reports.blProductWiseReport objblProductWiseReport;
 
         public wsProductWiseReport()
         {
-            this.objRpt = blProductWiseReport = new BL.Reports.blProductWiseReport();
+            this.objRpt = objblProductWiseReport = new BL.Reports.blProductWiseReport();
         }
 
         public DataSet wsViewData(DateTime FromDate, DateTime ToDate,
@@ -20,7 +20,7 @@ namespace wsTrekkerWinServices
             , DataTable ProductFilter, DataTable LocationFilter, DataTable PartyFilter, DataTable SalesPersonFilter, DataTable SeriesFilter
             , char ReportType, String ColumnString, String OrderByString, Boolean OnlyCrNote, Boolean PrevYearComp=false,int NoOfRecord=0)
         {
-            return blProductWiseReport.blViewData(FromDate, ToDate, TranAlias, ChlnTranAlias, DeductRtn, IncPendingChallan, OnlyPending,
+            return objblProductWiseReport.blViewData(FromDate, ToDate, TranAlias, ChlnTranAlias, DeductRtn, IncPendingChallan, OnlyPending,
                 ProductFilter, LocationFilter, PartyFilter, SalesPersonFilter, SeriesFilter, ReportType, ColumnString, OrderByString, OnlyCrNote, PrevYearComp, NoOfRecord);
         }
     }

@@ -4,15 +4,15 @@ namespace wsTrekkerWinServices
 {
     class wsGlobalServices : wsBase
     {
-        BL.CRM.blGlobalServices oblblglobal;
+        BL.CRM.blGlobalServices objGlobalServices;
         public wsGlobalServices()
             : base()
         {
-            oblblglobal = new BL.CRM.blGlobalServices();
+            objGlobalServices = new BL.CRM.blGlobalServices();
         }
         public DataSet wsGetAutoCompleteData(string prefixText, int count, string contextKey)
         {
-            return oblblglobal.blGetAutoCompleteData(prefixText, count, contextKey);
+            return objGlobalServices.blGetAutoCompleteData(prefixText, count, contextKey);
         }
     }
 }

@@ -55,14 +55,14 @@ namespace wsTrekkerWinServices
 
         public bool wsUpdateVersion(long FKUserID, string VerNo)
             {
-            DeployDatabase.DeployDb objBlvalue = new DeployDatabase.DeployDb();
-            return objBlvalue.blUpdateVersion(FKUserID, VerNo, false, "", "");
+            DeployDatabase.DeployDb objDeployDb = new DeployDatabase.DeployDb();
+            return objDeployDb.blUpdateVersion(FKUserID, VerNo, false, "", "");
             }
 
         public bool wsUpdateVersion(long FKUserID,bool CreateNew, string VerNo, string Remarks)
             {
-            DeployDatabase.DeployDb objBlvalue = new DeployDatabase.DeployDb();
-            return objBlvalue.blUpdateVersion(FKUserID, VerNo, CreateNew, Remarks, "");
+            DeployDatabase.DeployDb objDeployDb = new DeployDatabase.DeployDb();
+            return objDeployDb.blUpdateVersion(FKUserID, VerNo, CreateNew, Remarks, "");
             }
         public void wsCheckUplodedVerion()
         {
@@ -126,8 +126,8 @@ namespace wsTrekkerWinServices
 
         public DataTable wsGetServerList()
         {
-            DeployDatabase.DeployDb objBlValue = new DeployDatabase.DeployDb();
-            return objBlValue.blGetServerList();
+            DeployDatabase.DeployDb objDeployDb = new DeployDatabase.DeployDb();
+            return objDeployDb.blGetServerList();
         }
 
         public SystemClass.ReturnValue wsRepairSuspectedDB()
@@ -136,8 +136,8 @@ namespace wsTrekkerWinServices
         }
         public bool wsCreateDB(long UserID)
         {
-            DeployDatabase.DeployDb ObjBLValue = new DeployDatabase.DeployDb();
-            return ObjBLValue.blCreateDB(UserID);
+            DeployDatabase.DeployDb objDeployDb = new DeployDatabase.DeployDb();
+            return objDeployDb.blCreateDB(UserID);
         }
 
         public void wsUpdateConnString()
@@ -192,26 +192,26 @@ namespace wsTrekkerWinServices
 
         public SystemClass.ReturnValue wsDeployLogDB()
         {
-            DeployDatabase.DeployDb ObjBLValue = new DeployDatabase.DeployDb();
-            return ObjBLValue.blDeployLogDB("");
+            DeployDatabase.DeployDb objDeployDb = new DeployDatabase.DeployDb();
+            return objDeployDb.blDeployLogDB("");
         }
 
         public SystemClass.ReturnValue wsDeployImageDB()
         {
-            DeployDatabase.DeployDb ObjBLValue = new DeployDatabase.DeployDb();
-            return ObjBLValue.blDeployImageDB("");
+            DeployDatabase.DeployDb objDeployDb = new DeployDatabase.DeployDb();
+            return objDeployDb.blDeployImageDB("");
         }
 
         public void wsUpdateLogDB(string OldDB)
         {
-            DeployDatabase.DeployDb ObjBLValue = new DeployDatabase.DeployDb();
-            ObjBLValue.blUpdateLogDB(OldDB, "");
+            DeployDatabase.DeployDb objDeployDb = new DeployDatabase.DeployDb();
+            objDeployDb.blUpdateLogDB(OldDB, "");
         }
 
         public void wsUpdateImageDB(string OldDB)
         {
-            DeployDatabase.DeployDb ObjBLValue = new DeployDatabase.DeployDb();
-            ObjBLValue.blUpdateImageDB(OldDB, "");
+            DeployDatabase.DeployDb objDeployDb = new DeployDatabase.DeployDb();
+            objDeployDb.blUpdateImageDB(OldDB, "");
         }
 
         public DataSet wsGetBSMonthDays()
